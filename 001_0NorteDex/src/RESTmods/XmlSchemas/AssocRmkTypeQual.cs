@@ -1,0 +1,57 @@
+namespace Fenvato.NorteDex.XmlClasses.Requests.Management {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class AssocRmkTypeQual {
+        
+        private string editTypeIndField;
+        
+        private AddQual addQualField;
+        
+        private ChgQual chgQualField;
+        
+        private DelQual delQualField;
+        
+        public string EditTypeInd {
+            get {
+                return this.editTypeIndField;
+            }
+            set {
+                this.editTypeIndField = value;
+            }
+        }
+        
+        public AddQual AddQual {
+            get {
+                return this.addQualField;
+            }
+            set {
+                this.addQualField = value;
+            }
+        }
+        
+        public ChgQual ChgQual {
+            get {
+                return this.chgQualField;
+            }
+            set {
+                this.chgQualField = value;
+            }
+        }
+        
+        public DelQual DelQual {
+            get {
+                return this.delQualField;
+            }
+            set {
+                this.delQualField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelemetrySdk.Interfaces
+{
+    public interface IContext
+    {
+        int SaveChanges();
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelemetrySdk.Interfaces
+{
+    public interface IExceptionLog : ILog
+    {
+        string ExceptionMessage { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace TelemetrySdk.Interfaces
+{
+    public interface ILaunchLog
+    {
+        DateTime? LaunchDate { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace Reissues.XmlClasses.Responses.Management
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    public enum ItemsChoiceType
+    {
+        Area,
+        BaseAmt10,
+        BaseAmt15,
+        BaseAmt20,
+        BaseAmt25,
+        BaseAmt5,
+        BaseMiles10,
+        BaseMiles15,
+        BaseMiles20,
+        BaseMiles25,
+        BaseMiles5,
+        CityCode,
+        Crncy,
+        CumulativeMileageException,
+        CumulativeTPMMileage,
+        ExceptionRmks,
+        GlobalDir,
+        GlobalInd,
+        HighLevel,
+        InputAmt,
+        InputNumMiles,
+        Level,
+        LowLevel,
+        MPMMileageException,
+        MPMMiles,
+        Spare,
+        TPMMileageException,
+        TPMMiles,
+    }
+}

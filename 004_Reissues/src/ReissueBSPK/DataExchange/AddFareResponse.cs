@@ -1,0 +1,7 @@
+namespace Reissues.DataExchange
+{
+    class AddFareResponse
+    {
+        public int FareNum;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Reissues.DataExchange
+{
+    class ExchangeResp
+    {
+        public string ErrorText;        
+    }
+}

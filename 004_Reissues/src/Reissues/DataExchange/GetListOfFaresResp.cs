@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Reissues.DataExchange
+{
+    class GetListOfFaresResp
+    {
+        public List<string> Fares=new List<string>();
+    }
+}

@@ -1,0 +1,6 @@
+namespace Reissues.DataExchange
+{
+    class IssueResp
+    {
+    }
+}

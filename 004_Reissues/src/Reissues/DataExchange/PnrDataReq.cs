@@ -1,0 +1,8 @@
+namespace Reissues.DataExchange
+{
+    class PnrDataReq
+    {
+        public bool CurrentPnr;
+        public string PnrNumber;
+    }
+}

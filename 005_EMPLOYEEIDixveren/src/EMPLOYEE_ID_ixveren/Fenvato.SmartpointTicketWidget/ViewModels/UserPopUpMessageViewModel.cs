@@ -1,0 +1,6 @@
+namespace Fenvato.SmartpointTicketWidget.ViewModels
+{
+    class UserPopUpMessageViewModel
+    {
+    }
+}
