@@ -48,7 +48,8 @@ namespace Fenvato.NorteDex
             return Instance;
         }
 
-        ProgressBar _progressBar = null;
+        // dynamic: no WPF type in the updater's fields and signatures, so it also runs where WPF does not (Mono)
+        dynamic _progressBar = null;
         int NumberOfFilesDloaded = 0;
         int NumberOfFilesToDload = 0;
 
@@ -121,7 +122,7 @@ namespace Fenvato.NorteDex
         /// Go over the list of files and update the ones which need update
         /// </summary>
         /// <returns>Version of data in the end of operations</returns>
-        public string DownloadDataUpdates(List<FileToBeUpdated> FilesToUpdate, string currentVersionTxt, string fetchVersionRemoteUrl, ProgressBar progressBar = null)
+        public string DownloadDataUpdates(List<FileToBeUpdated> FilesToUpdate, string currentVersionTxt, string fetchVersionRemoteUrl, dynamic progressBar = null)
         {
             _progressBar = progressBar;
 

@@ -1,0 +1,10 @@
+// Stand-in for the Smartpoint host SDK: the booking file (the PNR as the host reads it), a plain data holder.
+using System.Collections.Generic;
+
+namespace Fenvato.TravelData
+{
+    public class BookingFile
+    {
+        public string RecordLocator { get; set; }
+    }
+}

@@ -1,0 +1,57 @@
+// Stand-in for the Smartpoint host SDK: the UI helper. Terminal output goes to the terminal control's text;
+// popups and message boxes are written to the terminal too, since there is no screen to show them on.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows;
+using System.Windows.Documents;
+using Fenvato.Smartpoint.Controls;
+
+namespace Fenvato.Smartpoint.Helpers.UI
+{
+    public class UIHelper
+    {
+        public static UIHelper Instance { get; } = new UIHelper();
+
+        public TEControl CurrentTEControl { get; set; } = new TEControl();
+
+        public DirectoryInfo LocalAppDataFolder { get; set; } =
+            new DirectoryInfo(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
+
+        public void AddMessageInTerminal(string message, TEControl teControl, bool addSOM = true)
+        {
+            teControl.AppendText(message, addSOM);
+        }
+
+        public void ShowMessageInTerminal(string message, TEControl teControl)
+        {
+            teControl.AppendText(message, false);
+        }
+
+        public void ClearTextAfterActiveSOM(TEControl teControl) { teControl.ClearAfterActiveSOM(); }
+
+        public void ClearContent(TEControl teControl) { teControl.Clear(); }
+
+        public void SetTerminalContent(TEControl teControl, Paragraph paragraph, bool addSOM)
+        {
+            var text = new TextRange(paragraph.ContentStart, paragraph.ContentEnd).Text;
+            teControl.AppendText(text, addSOM);
+        }
+
+        public void ShowPopup(string message, int seconds = 10) { CurrentTEControl.AppendText(message, false); }
+
+        public void ShowPopupTemporaly(string message, int seconds = 10) { ShowPopup(message, seconds); }
+
+        public MessageBoxResult ShowMessageBox(string message, MessageBoxButton button = MessageBoxButton.OK, MessageBoxImage image = MessageBoxImage.None)
+        {
+            CurrentTEControl.AppendText(message, false);
+            return button == MessageBoxButton.YesNo || button == MessageBoxButton.YesNoCancel ? MessageBoxResult.Yes : MessageBoxResult.OK;
+        }
+
+        public ISmartDialogWindow CreateNewSmartDialogWindow(string controlId)
+        {
+            return new SmartDialogWindow { ControlID = controlId, Title = controlId };
+        }
+    }
+}

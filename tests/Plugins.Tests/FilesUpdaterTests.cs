@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Fenvato.NorteDex;
+using Xunit;
+
+namespace Plugins.Tests
+{
+    public class FilesUpdaterTests
+    {
+        [Fact]
+        public void DownloadsANewerVersionAndKeepsTheOldFile()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Airlines.xml"), "<old/>");
+            using (var server = new LoopbackHttpServer())
+            {
+                server.Bodies["/version.txt"] = "7";
+                server.Bodies["/Airlines.xml"] = "<new/>";
+                var updater = new FilesUpdater();
+                var finished = new ManualResetEventSlim();
+                updater.OperationsFinished += () => finished.Set();
+
+                var version = updater.DownloadDataUpdates(
+                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml") },
+                    "6", server.BaseUrl + "version.txt");
+
+                Assert.Equal("7", version);
+                Assert.True(finished.Wait(TimeSpan.FromSeconds(20)));
+                Assert.Equal("<new/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml")));
+                Assert.Equal("<old/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml." + DateTime.Today.ToString("yyyyMMdd") + ".old")));
+            }
+        }
+    }
+}
