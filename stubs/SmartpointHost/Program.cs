@@ -41,7 +41,7 @@ namespace SmartpointHost
             CoreHelper.Instance.RaiseUserSignedOn();
             CoreHelper.Instance.RaiseSmartpointReady();
 
-            int shown = 0;
+            int shown = terminal.Lines.Count;
             string entry;
             while ((entry = Console.In.ReadLine()) != null)
             {
