@@ -6,5 +6,10 @@ namespace Fenvato.TravelData
     public class BookingFile
     {
         public string RecordLocator { get; set; }
+        public bool PnrbfTicketExists { get; set; }
+        public List<AirSegment> AirSegments { get; set; } = new List<AirSegment>();
+        public List<AirFiledFareQuote> FiledFares { get; set; } = new List<AirFiledFareQuote>();
+        public List<BookingFileRemark> Remarks { get; set; } = new List<BookingFileRemark>();
+        public FormOfPayment FormOfPayment { get; set; }
     }
 }

@@ -85,6 +85,23 @@ namespace Fenvato.TravelData.Factory
             return new ReadOnlyCollection<string>(lines ?? new string[0]);
         }
 
+        /// <summary>Sends an entry, then moveDownEntry for the next page while no line of the reply starts with
+        /// untilLineStart and the host gives new lines; returns all the lines.</summary>
+        public ReadOnlyCollection<string> SendTerminalCommand(string entry, string moveDownEntry, string untilLineStart)
+        {
+            var lines = new List<string>(SendTerminalCommand(entry));
+            var page = (IList<string>)lines.ToArray();
+            while (page.Count > 0 && !lines.Any(l => l.StartsWith(untilLineStart)))
+            {
+                var next = SendTerminalCommand(moveDownEntry);
+                if (next.SequenceEqual(page))
+                    break;
+                lines.AddRange(next);
+                page = next;
+            }
+            return new ReadOnlyCollection<string>(lines);
+        }
+
         public BookingFile RetrieveCurrentBookingFile()
         {
             return CurrentBookingFile;

@@ -65,15 +65,24 @@ namespace Fenvato.Smartpoint.Controls
         bool ShowInTaskbar { get; set; }
         double Width { get; set; }
         double Height { get; set; }
+        string Name { get; set; }
+        Visibility FooterVisibility { get; set; }
+        bool IsVisible { get; }
         bool? ShowDialog();
         void Show();
         void Close();
+        void Hide();
+        bool Activate();
+        event System.ComponentModel.CancelEventHandler Closing;
+        event RoutedEventHandler Loaded;
     }
 
     /// <summary>A real WPF window, as the host hands out for a plug-in's dialog.</summary>
     public class SmartDialogWindow : Window, ISmartDialogWindow, ISmartpointWindow
     {
         public string ControlID { get; set; }
+        /// <summary>Whether the host's footer shows under the plug-in's content (no footer here).</summary>
+        public Visibility FooterVisibility { get; set; }
     }
 
     public class SmartRichTextBox : RichTextBox { }

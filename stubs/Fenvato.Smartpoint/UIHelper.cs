@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Documents;
 using Fenvato.Smartpoint.Controls;
+using Fenvato.Smartpoint.Controls.Pnr;
 
 namespace Fenvato.Smartpoint.Helpers.UI
 {
@@ -15,6 +16,8 @@ namespace Fenvato.Smartpoint.Helpers.UI
         public static UIHelper Instance { get; } = new UIHelper();
 
         public TEControl CurrentTEControl { get; set; } = new TEControl();
+
+        public PnrViewerControl CurrentPnrViewerControl { get; set; } = new PnrViewerControl();
 
         public DirectoryInfo LocalAppDataFolder { get; set; } =
             new DirectoryInfo(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
@@ -52,6 +55,23 @@ namespace Fenvato.Smartpoint.Helpers.UI
         public ISmartDialogWindow CreateNewSmartDialogWindow(string controlId)
         {
             return new SmartDialogWindow { ControlID = controlId, Title = controlId };
+        }
+
+        /// <summary>The host's open windows.</summary>
+        public IEnumerable<Window> SmartpointWindows
+        {
+            get { return Application.Current == null ? Enumerable.Empty<Window>() : Application.Current.Windows.OfType<Window>(); }
+        }
+
+        public Window GetOwnerWindow(ISmartpointWindow window)
+        {
+            return window as Window ?? Application.Current?.MainWindow;
+        }
+
+        /// <summary>Gives the focus back to the window that owns a closed dialog.</summary>
+        public void SetFocusInWindowOwner(ISmartDialogWindow window)
+        {
+            window.Owner?.Activate();
         }
     }
 }

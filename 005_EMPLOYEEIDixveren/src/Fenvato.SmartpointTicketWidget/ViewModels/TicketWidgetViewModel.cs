@@ -61,6 +61,14 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
         }
 
         /// <summary>
+        /// Show a message box with an OK button (kept apart: the ticket jobs' methods hold no WPF type, for Mono)
+        /// </summary>
+        private void ShowMessageBoxOK(string message)
+        {
+            UIHelper.Instance.ShowMessageBox(message, MessageBoxButton.OK);
+        }
+
+        /// <summary>
         /// Get Passenger Selected
         /// </summary>
         public void GetPassengerSelected(List<string> lst)

@@ -79,27 +79,27 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 {
                     commission = "ZA" + TMUCommission + "/";
                 }
-                else if (_TMUCommission != TMUCommission && _tMUCommissionPercentageShow == TMUCommissionPercentageShow)
+                else if (_TMUCommission != TMUCommission && _TMUCommissionPercentageShow == TMUCommissionPercentageShow)
                 {
                     commission = "Z@" + TMUCommission + "/";
                 }
-                else if (_TMUCommission != TMUCommission && _tMUCommissionAmountShow == TMUCommissionAmountShow)
+                else if (_TMUCommission != TMUCommission && _TMUCommissionAmountShow == TMUCommissionAmountShow)
                 {
                     commission = "ZA@" + TMUCommission + "/";
                 }
-                else if (_TMUCommission != TMUCommission && _tMUCommissionPercentageShow != TMUCommissionPercentageShow && _TMUCommissionPercentageShow)
+                else if (_TMUCommission != TMUCommission && _TMUCommissionPercentageShow != TMUCommissionPercentageShow && _TMUCommissionPercentageShow)
                 {
                     commission = "Z@" + TMUCommission + "/";
                 }
-                else if (_TMUCommission != TMUCommission && _tMUCommissionAmountShow != TMUCommissionAmountShow && TMUCommissionAmountShow)
+                else if (_TMUCommission != TMUCommission && _TMUCommissionAmountShow != TMUCommissionAmountShow && TMUCommissionAmountShow)
                 {
                     commission = "ZA@" + TMUCommission + "/";
                 }
-                else if (_TMUCommission == TMUCommission && _tMUCommissionPercentageShow != TMUCommissionPercentageShow && _TMUCommissionPercentageShow)
+                else if (_TMUCommission == TMUCommission && _TMUCommissionPercentageShow != TMUCommissionPercentageShow && _TMUCommissionPercentageShow)
                 {
                     commission = "Z@" + TMUCommission + "/";
                 }
-                else if (_TMUCommission == TMUCommission && _tMUCommissionAmountShow != TMUCommissionAmountShow && TMUCommissionAmountShow)
+                else if (_TMUCommission == TMUCommission && _TMUCommissionAmountShow != TMUCommissionAmountShow && TMUCommissionAmountShow)
                 {
                     commission = "ZA@" + TMUCommission + "/";
                 }
@@ -1728,7 +1728,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
             }
             else
             {
-                UIHelper.Instance.ShowMessageBox("No valid filed fare or ticket exists for displayed PNR. Please store fare to continue with ticket modifier", MessageBoxButton.OK);
+                ShowMessageBoxOK("No valid filed fare or ticket exists for displayed PNR. Please store fare to continue with ticket modifier");
             }
         }
     }

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Fenvato.MvvmHelper.Commands;
 using Fenvato.MvvmHelper.ViewModels;
-using Fenvato.Smartpoint.CommonLibrary;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.SmartpointTicketWidget.Helpers;
 using Fenvato.TravelData;
+using Country = Fenvato.SmartpointTicketWidget.Helpers.Country; // not the host's Fenvato.TravelData.Country
 
 namespace Fenvato.SmartpointTicketWidget.ViewModels
 {
@@ -473,13 +472,13 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 this.FOPType = FOPType.INV;
                 FreeText = BookingFile.FormOfPayment.FormOfPaymentData.Substring(3, BookingFile.FormOfPayment.FormOfPaymentData.Length - 3);
             }
-            if (BookingFile.FormOfPayment != null && BookingFile.FormOfPayment.TypeOfPayment == TypeOfPayment.Misc)
+            if (BookingFile.FormOfPayment != null && BookingFile.FormOfPayment.TypeOfPayment == TypeOfPayment.Miscellaneous)
             {
                 fopType = FOPType.MS;
                 this.FOPType = FOPType.MS;
                 MiscFreeText = BookingFile.FormOfPayment.FormOfPaymentData.Substring(2, BookingFile.FormOfPayment.FormOfPaymentData.Length - 2);
             }
-            if (BookingFile.FormOfPayment != null && BookingFile.FormOfPayment.TypeOfPayment == TypeOfPayment.NonReferable)
+            if (BookingFile.FormOfPayment != null && BookingFile.FormOfPayment.TypeOfPayment == TypeOfPayment.NonReturnable)
             {
                 fopType = FOPType.NONREF;
                 this.FOPType = FOPType.NONREF;

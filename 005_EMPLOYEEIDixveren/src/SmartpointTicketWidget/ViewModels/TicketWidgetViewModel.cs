@@ -3,19 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenvato.MvvmHelper.ViewModels;
-using Fenvato.Smartpoint.Desk.Common.CommunicationObjects;
-using Fenvato.Smartpoint.Desk.Common.EventArgs;
-using Fenvato.Smartpoint.Desk.Common.Model;
-using Fenvato.SmartpointTicketWidget.Messages;
 using Fenvato.TravelData;
-using Fenvato.Renbetro.TicketAssist.BusinessRules.Implementation;
-using Fenvato.Renbetro.TicketAssist.BusinessRules.Implementation.StaticSellRules.TicketWidget;
-using Fenvato.Renbetro.TicketAssist.BusinessRules.Implementation.StaticSellRules.TicketWidgetProcessor;
-using Fenvato.TravelData.THP;
-using Fenvato.Renbetro.TicketAssist.BusinessRules.Implementation.StaticSellRules.TicketWidgetProcessor.TicketWidgetChangeoverComputation;
-using Fenvato.Renbetro.TicketAssist.Desk.BusinessRules.Implementation.TicketWidget;
-using Fenvato.TicketAssistance.EventLibrary.Constants;
-using Fenvato.Smartpoint.Desk.Common.Resources;
 
 namespace Fenvato.SmartpointTicketWidget.ViewModels {
     /// <summary>

@@ -18,6 +18,42 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 {
     public partial class TicketWidgetViewModel : ViewModelBase
     {
+        private void GetTMUCommissionFromModifier(AirFiledFareQuote ffq, string[] modifiers)
+        {
+            this._TMUCommission = string.Empty;
+            this._TMUCommissionPercentageShow = false;
+            this._TMUCommissionAmountShow = false;
+
+            if (modifiers.Any(m => m.StartsWith("ZA")))
+            {
+                this._TMUCommission = modifiers.First(m => m.StartsWith("ZA")).Replace("ZA", "");
+                this._TMUCommissionAmountShow = true;
+            }
+            else if (modifiers.Any(m => m.StartsWith("Z")))
+            {
+                this._TMUCommission = modifiers.First(m => m.StartsWith("Z")).Replace("Z", "");
+                this._TMUCommissionPercentageShow = true;
+            }
+        }
+
+        private void GetTMUEndorsementFromModifier(AirFiledFareQuote ffq, string[] modifiers)
+        {
+            this._TMUEndorsement1 = string.Empty;
+            this._TMUEndorsement2 = string.Empty;
+            this._TMUEndorsement3 = string.Empty;
+
+            if (modifiers.Any(m => m.StartsWith("EB")))
+            {
+                string[] endorsements = modifiers.First(m => m.StartsWith("EB")).Replace("EB", "").Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries);
+                if (endorsements.Length > 0)
+                    this._TMUEndorsement1 = endorsements[0];
+                if (endorsements.Length > 1)
+                    this._TMUEndorsement2 = endorsements[1];
+                if (endorsements.Length > 2)
+                    this._TMUEndorsement3 = endorsements[2];
+            }
+        }
+
         private void GetTMUTourCodeFromModifier(AirFiledFareQuote ffq, string[] modifiers)
         {
             this._TMUTourCode = string.Empty;
@@ -128,7 +164,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
             return pax;
         }
 
-        private void RemoveFOPFromPAX(string prefix, SessionedCommunicationFactory factory)
+        private void RemoveFOPFromPAX(string prefix, CommunicationFactory factory)
         {
             if (PassengerFares != null)
             {

@@ -6,19 +6,12 @@ using System.Windows;
 using System.Windows.Input;
 using Fenvato.MvvmHelper;
 using Fenvato.MvvmHelper.ViewModels;
-using Fenvato.SmartpointTicketWidget.AirlineLibrary;
-using Fenvato.SmartpointTicketWidget.CommonLibrary;
 using Fenvato.Smartpoint.Common;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.Smartpoint.CommonLibrary;
-using Fenvato.Smartpoint.Helpers.Common;
 using Fenvato.TravelData;
-using Fenvato.Renbetro.TicketAssist;
 using Fenvato.SmartpointTicketWidget.Helpers;
-using Fenvato.SmartpointTicketWidget.CommonLibrary.Factory;
 using System.Text.RegularExpressions;
-using Fenvato.TicketAssistance.EventLibrary.Quote.Events;
-using Fenvato.TicketAssistance.EventLibrary.Quote.ViewModels;
 
 namespace Fenvato.SmartpointTicketWidget.ViewModels
 {
@@ -80,10 +73,10 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
         private string progressText;
         private string freeText;
         private string miscfreeText;
-        private string _miscfreeText;
+        private string _MiscFreeText;
         private string nonreffreeText;
-        private string _nonreffreeText;
-        private FOPType _fOPType;
+        private string _NONREFFreeText;
+        private FOPType _FOPType;
         private string freeTextMR;
         private string freeTextMR1;
         private string freeTextMR2;
@@ -102,17 +95,17 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
         private string amountMR;
         private string amountMR1;
         private string amountMR2;
-        private string _freeText;
+        private string _FreeText;
         private string tmuFreeFormat;
 
         #region TMU Form Of Payment Binding
-        private string _tMUFormOfPayment = string.Empty;
-        private string _tMUFOPCardType = string.Empty;
-        private string _fOPCreditCardNumber = string.Empty;
-        private string _fOPCreditCardValidity = string.Empty;
-        private string _fOPCreditCardAuthorisationNumber = string.Empty;
-        private string _fOPCreditCardReferencenNumber = string.Empty;
-        private string _fOPCreditCardExtendedPayment = string.Empty;
+        private string _TMUFormOfPayment = string.Empty;
+        private string _TMUFOPCardType = string.Empty;
+        private string _FOPCreditCardNumber = string.Empty;
+        private string _FOPCreditCardValidity = string.Empty;
+        private string _FOPCreditCardAuthorisationNumber = string.Empty;
+        private string _FOPCreditCardReferencenNumber = string.Empty;
+        private string _FOPCreditCardExtendedPayment = string.Empty;
         #endregion
 
         #region MR BINDING
@@ -143,9 +136,9 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
         #region Commission Amount & Commission Percentage
         private double _totalAmount = 0;
-        private string _tMUCommission = string.Empty;
+        private string _TMUCommission = string.Empty;
         #endregion
-        private bool _tmuExemptCarrier = false;
+        private bool _TMUExemptCarrier = false;
 
         private Dictionary<String, int> decimals = new Dictionary<string, int>();
 
@@ -676,27 +669,27 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
             }
         }
 
-        bool _tMUCommissionAmountShow;
-        bool _tMUCommissionPercentageShow;
+        bool _TMUCommissionAmountShow;
+        bool _TMUCommissionPercentageShow;
 
         string _passengerSelectFOP;
 
-        string _tmuEndorsement1;
-        string _tmuEndorsement2;
-        string _tmuEndorsement3;
-        string _tmuTourCode;
-        string _tmuAirCode;
-        string _tmuNetfare;
-        string _tmuNetfareAmount;
-        string _tmuASF;
-        string _tmuInvoiceFareAmount;
+        string _TMUEndorsement1;
+        string _TMUEndorsement2;
+        string _TMUEndorsement3;
+        string _TMUTourCode;
+        string _TMUAirCode;
+        string _TMUNetfare;
+        string _TMUNetfareAmount;
+        string _TMUASF;
+        string _TMUInvoiceFareAmount;
 
         public int _passengerCount;
 
-        bool _tmuInclusiveTour;
-        bool _tmuBulkTour;
-        bool _tmuInclusiveTourWithPC;
-        bool _tmuBulkTourWithPC;
+        bool _TMUInclusiveTour;
+        bool _TMUBulkTour;
+        bool _TMUInclusiveTourWithPC;
+        bool _TMUBulkTourWithPC;
         private bool _tmuCommissionExist = false;
         private bool _tmuFOPExist = false;
     }

@@ -8,14 +8,11 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
 	using Fenvato.MvvmHelper.ViewModels;
 	using Fenvato.Smartpoint.Helpers.UI;
-	using Fenvato.Smartpoint.Helpers.UI.MessageBox;
-	using Fenvato.Smartpoint.TE.Contracts;
 	using Fenvato.SmartpointTicketWidget.Helpers;
-	using Fenvato.SmartpointTicketWidget.Model;
-	using Fenvato.SmartpointTicketWidget.Properties;
 	using Fenvato.TicketAssistance.EventLibrary;
 	using Fenvato.TravelData;
 	using Predicate = System.Predicate<object>;
+	using Country = Fenvato.SmartpointTicketWidget.Helpers.Country; // not the host's Fenvato.TravelData.Country
 	using System.Text.RegularExpressions;
 	public partial class TicketWidgetViewModel : ViewModelBase
 	{

@@ -6,7 +6,6 @@ using System.Windows;
 using Fenvato.Smartpoint;
 using Fenvato.Smartpoint.Common;
 using Fenvato.Smartpoint.Helpers.UI;
-using Fenvato.Smartpoint.Models;
 using Fenvato.SmartpointTicketWidget.Helpers;
 using Fenvato.SmartpointTicketWidget.Models;
 using Fenvato.MvvmHelper.ViewModels;
@@ -788,7 +787,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                                         }
                                     }
                                 }
-                                else if (this.FOPType == FOPType.CC && !string.IsNullOrEmpty(FOPCreditCardNumber) && !FOPCreditCardNumber.StartsWith("X") && !string.IsNullOrEmpty(this.FOPCreditCardValidity) && this.FOPCardType != CardType.None)
+                                else if (this.FOPType == FOPType.CC && !string.IsNullOrEmpty(FOPCreditCardNumber) && !FOPCreditCardNumber.StartsWith("X") && !string.IsNullOrEmpty(this.FOPCreditCardValidity) && this.FOPCardType != FOPCardType.PleaseSelect)
                                 {
                                     for (int i = 0; i < result.Count; i++)
                                     {
@@ -999,7 +998,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                                 RemoveFOPFromPAX(structure, communicationFactory);
 
                                 //CC Fop handling
-                                if (this.FOPType == FOPType.CC && !string.IsNullOrEmpty(FOPCreditCardNumber) && !FOPCreditCardNumber.StartsWith("X") && !string.IsNullOrEmpty(this.FOPCreditCardValidity) && this.FOPCardType != CardType.None)
+                                if (this.FOPType == FOPType.CC && !string.IsNullOrEmpty(FOPCreditCardNumber) && !FOPCreditCardNumber.StartsWith("X") && !string.IsNullOrEmpty(this.FOPCreditCardValidity) && this.FOPCardType != FOPCardType.PleaseSelect)
                                 {
                                     var ccDelete = structure + "F@";
                                     ReadOnlyCollection<string> ccDeleteOutput = communicationFactory.SendTerminalCommand(ccDelete);
@@ -1514,7 +1513,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 {
                     if (t.IsFaulted)
                     {
-                        UIHelper.Instance.ShowMessageBox("Ticket Modifier has been completed with error", MessageBoxButton.OK);
+                        ShowMessageBoxOK("Ticket Modifier has been completed with error");
                     }
                     else
                     {
@@ -1541,7 +1540,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
             }
             else
             {
-                UIHelper.Instance.ShowMessageBox("No valid filed fare or ticket exists for displayed PNR. Please store fare to continue with ticket modifier", MessageBoxButton.OK);
+                ShowMessageBoxOK("No valid filed fare or ticket exists for displayed PNR. Please store fare to continue with ticket modifier");
             }
         }
         #endregion
