@@ -45,8 +45,10 @@ namespace Fenvato.Smartpoint.Controls
     }
 
     /// <summary>The window that holds a terminal: only its busy state here.</summary>
-    public class SmartTerminalWindow : ISmartpointWindow
+    public class SmartTerminalWindow : ISmartpointWindow, Fenvato.Smartpoint.Common.ISmartTerminalWindow
     {
+        public System.Collections.ObjectModel.ObservableCollection<object> CustomToolbar { get; } = new System.Collections.ObjectModel.ObservableCollection<object>();
+        public System.Collections.ObjectModel.ObservableCollection<object> DraggableToolbar { get; } = new System.Collections.ObjectModel.ObservableCollection<object>();
         public bool IsProcessing { get; private set; }
         public void ShowProcessing() { IsProcessing = true; }
         public void ShowReady() { IsProcessing = false; }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Documents;
+using Fenvato.Smartpoint.Common;
 using Fenvato.Smartpoint.Controls;
 using Fenvato.Smartpoint.Controls.Pnr;
 
@@ -18,6 +19,19 @@ namespace Fenvato.Smartpoint.Helpers.UI
         public TEControl CurrentTEControl { get; set; } = new TEControl();
 
         public PnrViewerControl CurrentPnrViewerControl { get; set; } = new PnrViewerControl();
+
+        /// <summary>Raised with the new window as sender when the host opens a window.</summary>
+        public event EventHandler OnCreateSmartpointWindow;
+
+        public IEnumerable<ISmartTerminalWindow> SmartTerminalWindows
+        {
+            get { return new ISmartTerminalWindow[] { CurrentTEControl.SmartTerminalWindow }; }
+        }
+
+        public void AddButtonToDraggableToolbar(ISmartTerminalWindow window, object button, bool visible)
+        {
+            window.DraggableToolbar.Add(button);
+        }
 
         public DirectoryInfo LocalAppDataFolder { get; set; } =
             new DirectoryInfo(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
