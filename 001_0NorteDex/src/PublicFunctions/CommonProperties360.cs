@@ -32,6 +32,7 @@ namespace Fenvato.NorteDex
         }
     }
 
+#if NORTEDEX_DATA_COPIES // Passenger, Pfc, FareCouponLine, TaxItem: 003 and 004 build their own copies, which their callers use
     public class Passenger
     {
         public string FirstName;
@@ -119,6 +120,7 @@ namespace Fenvato.NorteDex
             return res;
         }
     }
+#endif
     public sealed class TelemetryBlackBoxCommon
     {
         private static volatile TelemetryBlackBoxCommon instance;
@@ -152,7 +154,7 @@ namespace Fenvato.NorteDex
         public decimal Value;
         public string Header;
 
-        internal UsaTaxItem Copy()
+        public UsaTaxItem Copy()
         {
             return (UsaTaxItem)this.MemberwiseClone();
         }
