@@ -33,5 +33,44 @@ namespace Plugins.Tests
                 Assert.Equal("<old/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml." + DateTime.Today.ToString("yyyyMMdd") + ".old")));
             }
         }
+
+        [Fact]
+        public void LeavesTheFileAloneWhenTheServerVersionIsNotNewer()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Airlines.xml"), "<old/>");
+            using (var server = new LoopbackHttpServer())
+            {
+                server.Bodies["/version.txt"] = "6";
+                var version = new FilesUpdater().DownloadDataUpdates(
+                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml") },
+                    "6", server.BaseUrl + "version.txt");
+
+                Assert.Equal("6", version);
+                Assert.False(Directory.Exists(Path.Combine(folder, "UpdateTemp")));
+                Assert.Equal("<old/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml")));
+            }
+        }
+
+        [Fact]
+        public void SkipsAFileWithASkipMarkerBesideIt()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Airlines.xml"), "<old/>");
+            File.WriteAllText(Path.Combine(folder, "Airlines.xml.dontupdate"), "");
+            using (var server = new LoopbackHttpServer())
+            {
+                server.Bodies["/version.txt"] = "7";
+                var version = new FilesUpdater().DownloadDataUpdates(
+                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml") },
+                    "6", server.BaseUrl + "version.txt");
+
+                Assert.Equal("6", version);
+                Assert.Empty(server.Received);
+                Assert.Equal("<old/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml")));
+            }
+        }
     }
 }

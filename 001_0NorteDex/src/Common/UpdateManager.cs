@@ -130,7 +130,7 @@ namespace Fenvato.NorteDex
 
             foreach (FileToBeUpdated fileUpd in FilesToUpdate)
             {
-                if (!SkipDataFileUpdate(fileUpd.LocalFileName))
+                if (!SkipDataFileUpdate(fileUpd.LocalFileFullPathAndName))
                     FilesToUpdateFiltered.Add(new FileToBeUpdated(fileUpd.LocalFileName, fileUpd.LocalPathToFile, fileUpd.RemoteServerFileUrl));
             }
             NumberOfFilesToDload = FilesToUpdateFiltered.Count;
