@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// the tests reach the engine
+[assembly: InternalsVisibleTo("Plugins.Tests")]
