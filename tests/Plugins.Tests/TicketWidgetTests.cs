@@ -22,18 +22,28 @@ namespace Plugins.Tests
 
         private static GalileoDesktopFactory Host(params string[] filedFareScreen)
         {
+            return Host(1, filedFareScreen);
+        }
+
+        private static GalileoDesktopFactory Host(int passengers, params string[] filedFareScreen)
+        {
             var host = UIHelper.Instance.CurrentTEControl.Connection.CommunicationFactory;
             host.Reset();
             UIHelper.Instance.CurrentTEControl.Clear();
-            var pax = new Person { PassengerNumber = 1, FirstName = "ANNA MS", LastName = "SMITH" };
             var quote = new AirFiledFareQuote
             {
                 Number = 1,
                 PlatingCarrier = new Airline { Code = "QF", Name = "QANTAS" },
                 Segments = { new AirSegment { SegmentNumber = 1 } },
-                Fares = { new AirFare { PassengerType = PassengerType.Adult, TotalAmountCurrency = "AUD", TotalAmount = 1234.5m, Passengers = { pax } } },
-                AdditionalPassengerInformation = { new AdditionalPassengerInformation { Passenger = pax, FareGuaranteeCode = "G" } }
             };
+            var fare = new AirFare { PassengerType = PassengerType.Adult, TotalAmountCurrency = "AUD", TotalAmount = 1234.5m };
+            quote.Fares.Add(fare);
+            for (int n = 1; n <= passengers; n++)
+            {
+                var pax = new Person { PassengerNumber = n, FirstName = "ANNA MS", LastName = "SMITH" };
+                fare.Passengers.Add(pax);
+                quote.AdditionalPassengerInformation.Add(new AdditionalPassengerInformation { Passenger = pax, FareGuaranteeCode = "G" });
+            }
             var booking = new BookingFile { RecordLocator = "ABC123", FiledFares = { quote } };
             booking.AirSegments.Add(new AirSegment { SegmentNumber = 1, Origin = new IataLocation { Code = "SYD" }, Destination = new IataLocation { Code = "LHR" } });
             UIHelper.Instance.CurrentPnrViewerControl.BookingFile = booking;
@@ -103,14 +113,29 @@ namespace Plugins.Tests
             var host = Host(FiledFareScreen);
             var widget = new TicketWidgetViewModel();
             widget.TMUCommission = "7";
+            widget.TMUInvoiceFareAmount = "100";
             widget.FOPType = FOPType.INV;
             widget.FreeText = "ACME";
-            host.RegisterEntryReply("TKP1/P1/Z@7/F@INVACME", new[] { "TKT ISSUED 0812345678901" });
+            host.RegisterEntryReply("TKP1/P1/Z@7/IF100/F@INVACME", new[] { "TKT ISSUED 0812345678901" });
 
             widget.RunTKPCommand();
 
-            Assert.Equal("TKP1/P1/Z@7/F@INVACME", host.SentEntries.Last(), StringComparer.Ordinal);
+            Assert.Equal("TKP1/P1/Z@7/IF100/F@INVACME", host.SentEntries.Last(), StringComparer.Ordinal);
             Assert.Contains("TicketWidget  - TKT ISSUED 0812345678901", UIHelper.Instance.CurrentTEControl.Lines);
+        }
+    
+        [Fact]
+        public void TheSelectedPassengersFormOfPaymentIsReadFromTheirModifiers()
+        {
+            Host(2, "FQ1 - S10DEC26      ADT", " T P01-02FINVACME/Z5");
+            var widget = new TicketWidgetViewModel();
+            Assert.Equal(FOPType.None, widget.FOPType);
+
+            widget.PassengerFares[1].IsSelected = false;
+
+            Assert.Equal(FOPType.INV, widget.FOPType);
+            Assert.Equal("ACME", widget.FreeText);
+            Assert.True(widget.TMUFOPExist);
         }
     }
 }
