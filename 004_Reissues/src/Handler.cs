@@ -1,5 +1,4 @@
 using Reissues.Common;
-using Reissues.Language;
 using Reissues.Translation;
 using Reissues.Views;
 using System;
@@ -14,13 +13,10 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using Fenvato.NorteDex;
 using Fenvato.Smartpoint;
-using Fenvato.Smartpoint.AddIns.Enhancer.BL;
 using Fenvato.Smartpoint.Common;
 using Fenvato.Smartpoint.Controls;
 using Fenvato.Smartpoint.Helpers.Core;
 using Fenvato.Smartpoint.Helpers.UI;
-using Fenvato.Smartpoint.SmartSession;
-using Fenvato.TelemetryHost;
 using Fenvato.TravelData;
 
 
@@ -28,8 +24,8 @@ namespace Reissues.Common
 {
     class Handler
     {
-        public StackPanel MainPanel = new StackPanel();
-        public ISmartpointWindow MainWindow;
+        public dynamic MainPanel; // made with the window, and dynamic: the handler holds no WPF type (Mono has no WPF)
+        public dynamic MainWindow;
         private static Handler Instance;
         private TranslationBase Translation = new TranslationBase();
         public AirlinesBase Airlines = new AirlinesBase();
@@ -370,16 +366,8 @@ namespace Reissues.Common
 
         internal void OutputNicely(List<string> response)
         {
-            SmartParagraph para = new SmartParagraph();
-            foreach (var SampleText in response.Select(sampleResponseLine => new SmartSpanHighlight
-            {
-                Text = sampleResponseLine
-            }))
-            {
-                para.Inlines.Add(SampleText);
-                para.Inlines.Add(new LineBreak());
-            }
-            UIHelper.Instance.SetTerminalContent(UIHelper.Instance.CurrentTEControl, para, true);
+            // the lines, one a line, as terminal text: a WPF paragraph cannot be made where WPF is missing (Mono)
+            Helper.SendTerminalOutput(string.Join("\n", response), true);
         }
 
         // ========================================
@@ -411,12 +399,12 @@ namespace Reissues.Common
             MainWindow = UIHelper.Instance.CreateNewSmartpointWindow("Invol changer");
             MainWindow.Title = this.Translation.GetText("w1Caption");
             MainWindow.Title += verString;
-            MainWindow.Content = MainPanel;
+            MainWindow.Content = MainPanel = MainPanel ?? new StackPanel();
             MainWindow.SizeToContent = SizeToContent.Height;
             MainWindow.Width = 830;
             MainWindow.ResizeMode = ResizeMode.NoResize;
 
-            MainWindow.Closing += MainWindow_Closing;
+            MainWindow.Closing += new System.ComponentModel.CancelEventHandler(MainWindow_Closing);
 
             MainPanel.Children.Clear();
             ProgressView progress = new ProgressView();

@@ -5,7 +5,6 @@ using System.Windows;
 
 using Fenvato.Smartpoint.Common;
 using Fenvato.TravelData;
-using Fenvato.Smartpoint.Common.Security;
 using Fenvato.Smartpoint.Helpers.Core;
 
 using TelemetrySdk.Helpers;

@@ -6,5 +6,8 @@ namespace Fenvato.TravelData
     public class BookingFile
     {
         public string RecordLocator { get; set; }
+        public bool IsEmpty { get; set; }
+        public List<AirSegment> AirSegments { get; set; } = new List<AirSegment>();
+        public List<Person> Passengers { get; set; } = new List<Person>();
     }
 }

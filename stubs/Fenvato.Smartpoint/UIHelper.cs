@@ -16,8 +16,9 @@ namespace Fenvato.Smartpoint.Helpers.UI
 
         public TEControl CurrentTEControl { get; set; } = new TEControl();
 
+        /// <summary>The host's folder for the plug-ins' local data; it exists, as the host's own does.</summary>
         public DirectoryInfo LocalAppDataFolder { get; set; } =
-            new DirectoryInfo(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
 
         public void AddMessageInTerminal(string message, TEControl teControl, bool addSOM = true)
         {
@@ -50,6 +51,11 @@ namespace Fenvato.Smartpoint.Helpers.UI
         }
 
         public ISmartDialogWindow CreateNewSmartDialogWindow(string controlId)
+        {
+            return new SmartDialogWindow { ControlID = controlId, Title = controlId };
+        }
+
+        public ISmartpointWindow CreateNewSmartpointWindow(string controlId)
         {
             return new SmartDialogWindow { ControlID = controlId, Title = controlId };
         }

@@ -28,6 +28,8 @@ namespace SmartpointHost
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--replies" && i + 1 < args.Length) repliesFolder = args[++i];
+                // the signed-on session's system information (e.g. "ClientID=g..."), as the host reports it
+                else if (args[i] == "--system-info" && i + 1 < args.Length) CoreHelper.Instance.SystemInformation = args[++i];
                 else pluginPaths.Add(args[i]);
             }
 
@@ -69,7 +71,11 @@ namespace SmartpointHost
             try
             {
                 var assembly = Assembly.LoadFrom(Path.GetFullPath(path));
-                var pluginTypes = assembly.GetTypes().Where(t => t.IsPublic && !t.IsAbstract
+                Type[] types;
+                try { types = assembly.GetTypes(); }
+                // types that need WPF do not load under Mono; the plug-in's other types still can start
+                catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
+                var pluginTypes = types.Where(t => t.IsPublic && !t.IsAbstract
                     && typeof(HostPlugin).IsAssignableFrom(t)
                     && t.GetCustomAttributes(typeof(SmartPointPluginAttribute), false).Length > 0);
                 foreach (var type in pluginTypes)

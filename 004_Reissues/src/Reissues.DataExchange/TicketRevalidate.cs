@@ -5,7 +5,6 @@ using Fenvato.TravelData.Factory;
 using System.Xml.Serialization;
 using System.IO;
 using Reissues.XmlClasses.Requests.Management;
-using Fenvato.TravelData.XmlConnector;
 using Reissues.Common;
 
 namespace Reissues.DataExchange

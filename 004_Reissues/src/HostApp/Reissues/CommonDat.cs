@@ -1,6 +1,4 @@
 using Reissues.DataExchange;
-using Reissues.DataExchange.Commands;
-using Reissues.U63;
 using Reissues.Views;
 using System;
 using System.Collections.Generic;
@@ -8,7 +6,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Reissues.DataExchange.ETicketRetrievalResp;
+using static Reissues.DataExchange.ETicketRetrievalResp;
 
 using Fenvato.TravelData;
 using Fenvato.Smartpoint;
@@ -18,7 +16,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Threading;
 using System.Windows;
 using System.Xml.Serialization;
-using Reissues.DataExchange.GetInventory.GetInventoryReq;
 
 namespace Reissues.Common
 {    
@@ -291,7 +288,9 @@ namespace Reissues.Common
 
     class MainThread
     {
-        ProgressView ProgressView;
+        dynamic ProgressView; // dynamic: MainThread holds no WPF type (Mono has no WPF)
+        string WaiverCode, TourCode, Endorsement;
+        bool OverrideEndorsement;
 
         public bool IfToFullyRevalidateOrReissueTickets;
         public string CouponsSegmentsString;
@@ -302,12 +301,17 @@ namespace Reissues.Common
         public delegate void ThreadEndedHandler(string result);
 
         public event ThreadEndedHandler ThreadEnded;
-        public MainThread()
+        public MainThread(string waiverCode = "", string tourCode = "", string endorsement = "")
         {
+            this.WaiverCode = waiverCode; this.TourCode = tourCode; this.Endorsement = endorsement;
         }
 
-        public void Run(ProgressView progress, bool RevalidateOrReissueTickets, string CouponsSegments)
+        public void Run(ProgressView progress, bool RevalidateOrReissueTickets, string CouponsSegments,
+            string waiverCode = null, string tourCode = null, string endorsement = null, bool overrideEndorsement = false)
         {
+            this.WaiverCode = waiverCode ?? this.WaiverCode; this.TourCode = tourCode ?? this.TourCode; this.Endorsement = endorsement ?? this.Endorsement;
+            this.OverrideEndorsement = overrideEndorsement;
+            if (!string.IsNullOrEmpty(this.WaiverCode)) Helper.WaiverEntered = this.WaiverCode; // as /W<waiver> in the entry
 
             this.ProgressView = progress;
             Thread thr = new Thread(new ThreadStart(Process));

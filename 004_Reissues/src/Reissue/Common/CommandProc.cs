@@ -3,19 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenvato.TravelData;
 using Fenvato.TravelData.Factory;
-using Fenvato.Smartpoint.Interfaces.Engine;
-using Fenvato.TravelData.Paragon;
-using Spe = Fenvato.Smartpoint.LogicalModels;
 using Fenvato.NorteDex;
 using System.Windows;
 using System.Security.Principal;
 using System.Security.AccessControl;
 using System.Collections.ObjectModel;
 using Reissues.DataExchange;
-using Reissues.Common.Imports.NsAFServiceFeeSupported;
-using Reissues.Common.Imports.NsPaymentCardSupported;
-using Reissues.Common.Imports.NsVoucher;
-using Reissues.Common.Imports.NsFareFamily;
 using Reissues.ViewModel;
 using Reissues.Views;
 using Fenvato.Smartpoint.Helpers.UI;
@@ -804,27 +797,7 @@ namespace Reissues.Common
                             });
                         }
 
-                    bool isUserCancelled = false;
-                    Application.Current.Dispatcher.Invoke(() =>
-                    {
-                        var manualFareWnd = new Window()
-                        {
-                            Name = "MANUALFARE_WINDOW",
-                            WindowStartupLocation = WindowStartupLocation.CenterOwner,
-                            Owner = Application.Current.MainWindow,
-                            SizeToContent = SizeToContent.WidthAndHeight
-                        };
-                        var ctrl = new UserControlITFare();
-                        var vm = new ITFareViewModel(tickets);
-                        ctrl.DataContext = vm;
-                        manualFareWnd.Content = ctrl;
-                        manualFareWnd.ResizeMode = ResizeMode.NoResize;
-                        manualFareWnd.ShowDialog();
-
-                        if (!vm.FaresUpdated) {
-                           isUserCancelled = true; 
-                        }
-                    });
+                    bool isUserCancelled = ShowItFareDialog(tickets);
                     if (isUserCancelled) return "User cancelled";
 
                     foreach (var ticket in tickets)
@@ -969,6 +942,33 @@ namespace Reissues.Common
             TelemetryBlackBoxInvol.Instance.ExitComment += string.Format(" Ended Proc(IssueTkts={0}), comments={1} \n", IssueTkts, OkComment);
 
             return Handler.GetInstance().Translate("cpSuccess") + "\n" + OkComment;
+        }
+
+        // the IT-fare dialog, apart from Proc: a method that names WPF types does not run where WPF is missing (Mono)
+        private bool ShowItFareDialog(List<ItTicketInfo> tickets)
+        {
+            bool isUserCancelled = false;
+            Application.Current.Dispatcher.Invoke(() =>
+            {
+                var manualFareWnd = new Window()
+                {
+                    Name = "MANUALFARE_WINDOW",
+                    WindowStartupLocation = WindowStartupLocation.CenterOwner,
+                    Owner = Application.Current.MainWindow,
+                    SizeToContent = SizeToContent.WidthAndHeight
+                };
+                var ctrl = new UserControlITFare();
+                var vm = new ITFareViewModel(tickets);
+                ctrl.DataContext = vm;
+                manualFareWnd.Content = ctrl;
+                manualFareWnd.ResizeMode = ResizeMode.NoResize;
+                manualFareWnd.ShowDialog();
+
+                if (!vm.FaresUpdated) {
+                   isUserCancelled = true; 
+                }
+            });
+            return isUserCancelled;
         }
 
         private RevPassenger.Segment FindRevalidationCandidate(Coupon cpn, List<RevPassenger.Segment> RevSegs)

@@ -118,7 +118,7 @@ namespace Reissues.Common
             AirlineConfig res = GetCarrierConfig(carrier, currentPosCountryCode);
             switch (type)
             {
-                case PnrNoticesType.ER:
+                case PnrNoticesType.EB:
                     return res.EndorsementsFormat;
                 case PnrNoticesType.OS:
                     return res.OsiFormat;

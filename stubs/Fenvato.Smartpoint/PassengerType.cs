@@ -1,0 +1,14 @@
+// Stand-in for the Smartpoint host SDK: the passenger type of a fare.
+namespace Fenvato.TravelData
+{
+    public enum PassengerType
+    {
+        Adult,
+        Child,
+        Infant,
+        ADT,
+        CNN,
+        INF,
+        SRC
+    }
+}
