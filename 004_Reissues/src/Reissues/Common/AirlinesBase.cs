@@ -150,12 +150,9 @@ namespace Reissues.Common
             {
                 foreach (var config in x3Configs)
                 {
-                    foreach (var car in carriers)
+                    // the rule applies only when every carrier of the itinerary is permitted (not on the first that is)
+                    if (carriers.All(car => config.CarriersPermittedOnItin.Contains(car)))
                     {
-                        if (!config.CarriersPermittedOnItin.Contains(car))
-                        {
-                            break;
-                        }
                         res = config;
                     }
                 }
