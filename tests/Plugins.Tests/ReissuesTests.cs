@@ -107,19 +107,19 @@ namespace Plugins.Tests
 
         // ---------------------------------------------------------------- behind the expiry check
 
-        private void RegisterPnrTicketAndETicket(int bookedFlight = 115)
+        private void RegisterPnrTicketAndETicket(int bookedFlight = 115, int daysLater = 0)
         {
             host.CurrentBookingFile = new BookingFile
             {
                 RecordLocator = "ABC123",
                 Passengers = { new Person { PassengerNumber = 1, LastName = "SMITH", FirstName = "JOHN MR", PassengerType = PassengerType.ADT } },
                 AirSegments = { new AirSegment { SegmentNumber = 1, Carrier = new Airline { Code = "BA" }, FlightNumber = bookedFlight, BookingClass = "Y",
-                    StartDateTime = Flight, SegmentStatusCode = "HK",
+                    StartDateTime = Flight.AddDays(daysLater), SegmentStatusCode = "HK",
                     Origin = new IataLocation("LHR", LocationType.Airport) { CityCode = "LON" },
                     Destination = new IataLocation("JFK", LocationType.Airport) { CityCode = "NYC" } } }
             };
             host.RegisterXmlReply("PNRBFManagement_31", "<PNRBFManagement_31><PNRBFRetrieve><GenPNRInfo><RecLoc>ABC123</RecLoc></GenPNRInfo>"
-                + "<AirSeg><AirV>BA</AirV><FltNum>" + bookedFlight + "</FltNum><BIC>Y</BIC><StartAirp>LHR</StartAirp><EndAirp>JFK</EndAirp><Dt>" + Dt
+                + "<AirSeg><AirV>BA</AirV><FltNum>" + bookedFlight + "</FltNum><BIC>Y</BIC><StartAirp>LHR</StartAirp><EndAirp>JFK</EndAirp><Dt>" + Flight.AddDays(daysLater).ToString("yyyyMMdd")
                 + "</Dt><StartTm>1000</StartTm><Status>HK</Status></AirSeg></PNRBFRetrieve></PNRBFManagement_31>");
             host.RegisterXmlReply("DocProdFareManipulation_11", "<DocProdFareManipulation_11><TicketNumberData><ETicketNum><Name>SMITH/JOHN MR</Name>"
                 + "<AirV>125</AirV><FirstTkNum>1234567890</FirstTkNum><Currency>GBP</Currency><Fare>500.00</Fare></ETicketNum></TicketNumberData></DocProdFareManipulation_11>");
@@ -190,6 +190,23 @@ namespace Plugins.Tests
 
             Assert.Equal("No change of route or travel dates found.", new CommandProc().Proc(false, ""));
             Assert.DoesNotContain(host.SentXmlRequests, d => d.DocumentElement.Name == "DocProdFareManipulation_16");
+        }
+
+        [Fact]
+        public void InvolWithTkpRevalidatesACouponWhoseFlightMovedToAnotherDay()
+        {
+            RegisterPnrTicketAndETicket(117, 1);
+            host.RegisterEntryReply("@LTLHR", new[] { "LOCAL TIME IN LHR  1706 MON 25JUL 16" });
+            host.RegisterEntryReply(".CRLHR", new[] { "LHR".PadRight(42) + "LON" });
+            host.RegisterEntryReply(".CRJFK", new[] { "JFK".PadRight(42) + "NYC" });
+            host.RegisterXmlReply("TicketRevalidate_2", "<TicketRevalidate_2><TicketRevalidate><DPOK /></TicketRevalidate></TicketRevalidate_2>");
+
+            Assert.Equal("INVOL has finished.\n", new CommandProc().Proc(true, ""));
+            var revalidate = host.SentXmlRequests.Single(d => d.DocumentElement.Name == "TicketRevalidate_2");
+            Assert.Equal("1234567890", revalidate.SelectSingleNode("//TicketData/TkNum").InnerText);
+            Assert.Equal("1", revalidate.SelectSingleNode("//TicketData/CouponNum").InnerText);
+            Assert.DoesNotContain(host.SentXmlRequests, d => d.DocumentElement.Name == "DocProdFareManipulation_16");
+            Assert.DoesNotContain(host.SentEntries, e => e.StartsWith("TMU"));
         }
 
         [Fact]
