@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using Fenvato.Renbetro.TicketAssist.Model;
-using Fenvato.Renbetro.TicketAssist.Resources;
 
 namespace Fenvato.Renbetro.TicketAssist
 {

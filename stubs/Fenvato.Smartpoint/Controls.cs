@@ -65,6 +65,7 @@ namespace Fenvato.Smartpoint.Controls
         bool ShowInTaskbar { get; set; }
         double Width { get; set; }
         double Height { get; set; }
+        string Name { get; set; }
         bool? ShowDialog();
         void Show();
         void Close();

@@ -69,7 +69,13 @@ namespace SmartpointHost
             try
             {
                 var assembly = Assembly.LoadFrom(Path.GetFullPath(path));
-                var pluginTypes = assembly.GetTypes().Where(t => t.IsPublic && !t.IsAbstract
+                Type[] types;
+                try { types = assembly.GetTypes(); }
+                // types that need WPF do not load under Mono; the plug-in's other types still can start
+                catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
+                // nor can a type whose base class needs WPF be asked what it derives from
+                types = types.Where(t => { try { return typeof(HostPlugin).IsAssignableFrom(t); } catch (TypeLoadException) { return false; } }).ToArray();
+                var pluginTypes = types.Where(t => t.IsPublic && !t.IsAbstract
                     && typeof(HostPlugin).IsAssignableFrom(t)
                     && t.GetCustomAttributes(typeof(SmartPointPluginAttribute), false).Length > 0);
                 foreach (var type in pluginTypes)

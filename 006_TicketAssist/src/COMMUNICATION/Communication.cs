@@ -4,16 +4,14 @@ using System.Globalization;
 using Fenvato.Smartpoint.Helpers.Core;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.TravelData.Factory;
-using Fenvato.TravelData.Connectors;
 using Fenvato.Renbetro.TicketAssist.Model;
 using System.Collections.Generic;
 using System.Linq;
-using Fenvato.HostAccessEnabler;
 using System.Text.RegularExpressions;
 
 namespace Fenvato.Renbetro.TicketAssist
 {
-    public class Communication
+    public partial class Communication
     {
         #region Constants
         private const string _PNRBFManagement = "PNRBFManagement_37";

@@ -58,15 +58,7 @@ namespace Fenvato.Renbetro.TicketAssist
             }
             else if (string.Compare(e.TerminalEntry, "#TKTCONFIGURATION", true) == 0 || string.Compare(e.TerminalEntry, "#TKTCONFIG", true) == 0)
             {
-                var window = UIHelper.Instance.CreateNewSmartDialogWindow("TKTASSIST_CONFIGURATION");
-                UserControlConfiguration userControl = new UserControlConfiguration();
-                window.Content = userControl;
-                window.Name = "TKTASSIST_CONFIGURATION";
-                window.Title = "Fenvato Smartpoint Ticket Assistant";
-                window.ShowInTaskbar = false;
-                window.Owner = System.Windows.Application.Current.MainWindow;
-                window.SizeToContent = System.Windows.SizeToContent.WidthAndHeight;
-                window.ShowDialog();
+                ShowConfigurationWindow();
                 e.Handled = true;
                 UIHelper.Instance.ClearTextAfterActiveSOM(UIHelper.Instance.CurrentTEControl);
             }
@@ -78,27 +70,47 @@ namespace Fenvato.Renbetro.TicketAssist
                     if (!TKTLog.TicketAssistFullVersion && (new string[] {"#EMDLIST", "#EMDI", "#EMDV", "#EMDR" }).Contains(e.TerminalEntry))
                     {
                         UIHelper.Instance.ShowMessageInTerminal("EMD FEATURES ARE NOT AVAILABLE WITH THIS VERSION OF TICKET ASSIST.", UIHelper.Instance.CurrentTEControl);
+                        e.Handled = true;
                     }
                     else
                     {
                         var index = Array.IndexOf(operationName, e.TerminalEntry);
-                        var window = UIHelper.Instance.CreateNewSmartDialogWindow("TKTASSIST_WINDOW");
-                        TabbedUserControl userControl = new TabbedUserControl();
-                        window.Content = userControl;
-                        userControl.SetTabIndex(index);
-                        window.Name = "TKTASSIST_WINDOW";
-                        window.Height = 800;
-                        window.Width = 1000;
-                        window.Title = "Fenvato Smartpoint Ticket Assistant";
-                        window.ShowInTaskbar = false;
-                        window.Owner = System.Windows.Application.Current.MainWindow;
-                        window.SizeToContent = System.Windows.SizeToContent.WidthAndHeight;
-                        window.ShowDialog();
+                        ShowTicketAssistWindow(index);
                         e.Handled = true;
                         UIHelper.Instance.ClearTextAfterActiveSOM(UIHelper.Instance.CurrentTEControl);
                     }
                 }
             }
+        }
+
+        // The windows stand in methods of their own, so that the handler runs where WPF does not (Mono).
+        private static void ShowConfigurationWindow()
+        {
+            var window = UIHelper.Instance.CreateNewSmartDialogWindow("TKTASSIST_CONFIGURATION");
+            UserControlConfiguration userControl = new UserControlConfiguration();
+            window.Content = userControl;
+            window.Name = "TKTASSIST_CONFIGURATION";
+            window.Title = "Fenvato Smartpoint Ticket Assistant";
+            window.ShowInTaskbar = false;
+            window.Owner = System.Windows.Application.Current.MainWindow;
+            window.SizeToContent = System.Windows.SizeToContent.WidthAndHeight;
+            window.ShowDialog();
+        }
+
+        private static void ShowTicketAssistWindow(int index)
+        {
+            var window = UIHelper.Instance.CreateNewSmartDialogWindow("TKTASSIST_WINDOW");
+            TabbedUserControl userControl = new TabbedUserControl();
+            window.Content = new System.Windows.Controls.TabControl { Items = { userControl } }; // a TabItem shows its content only inside a TabControl
+            userControl.SetTabIndex(index);
+            window.Name = "TKTASSIST_WINDOW";
+            window.Height = 800;
+            window.Width = 1000;
+            window.Title = "Fenvato Smartpoint Ticket Assistant";
+            window.ShowInTaskbar = false;
+            window.Owner = System.Windows.Application.Current.MainWindow;
+            window.SizeToContent = System.Windows.SizeToContent.WidthAndHeight;
+            window.ShowDialog();
         }
     }
 }

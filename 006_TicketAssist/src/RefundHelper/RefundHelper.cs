@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenvato.Smartpoint;
+using Fenvato.Smartpoint.Controls;
 using Fenvato.Smartpoint.Helpers.Core;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.TravelData.Factory;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Windows.Forms;
-using HostAccess;
 
 namespace Fenvato.Renbetro.TicketAssist
 {

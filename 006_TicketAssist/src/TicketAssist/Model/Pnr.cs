@@ -304,7 +304,7 @@ namespace Fenvato.Renbetro.TicketAssist.Model
 
             foreach(Passenger pax in Passengers)
             {
-                if (pax.EMDs != null || pax.EMDs.Count > 0)
+                if (pax.EMDs != null && pax.EMDs.Count > 0)
                 {
                     foreach (EMD emd in pax.EMDs)
                     {
@@ -393,7 +393,7 @@ namespace Fenvato.Renbetro.TicketAssist.Model
                                         ssr.EMDDocumentNumber = ssrdetail[4];
 
                                     Passenger ssrPax = Passengers
-                                    .Where(pax => pax.AbsNameNum == AbsNameNum && pax.PassengerNum == PsgrNum && pax.AbsNameNum == AbsNameNum)
+                                    .Where(pax => pax.AbsNameNum == AbsNameNum && pax.PassengerNum == PsgrNum && pax.LastNameNum == LNameNum)
                                     .FirstOrDefault();
 
                                     if(ssrPax!=null)

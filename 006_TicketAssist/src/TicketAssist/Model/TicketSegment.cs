@@ -1,5 +1,3 @@
-using Fenvato.TravelData.RapidReprice;
-
 namespace Fenvato.Renbetro.TicketAssist.Model
 {
     /// <summary>
