@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Xml;
 using Fenvato.Renbetro.TicketAssist;
 using Fenvato.Renbetro.TicketAssist.Model;
@@ -17,8 +18,11 @@ namespace Plugins.Tests
 
         private static bool StartPlugin()
         {
-            new Plugin().Execute();
-            CoreHelper.Instance.RaiseSmartpointReady();
+            var plugin = new Plugin();
+            plugin.Execute();
+            // the host's ready event, raised for this plug-in only (others started in this process may not run here)
+            typeof(Plugin).GetMethod("Instance_OnSmartpointReady", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(plugin, new object[] { CoreHelper.Instance, new CoreHelperEventArgs() });
             return true;
         }
 
