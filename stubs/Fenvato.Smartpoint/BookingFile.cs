@@ -11,5 +11,7 @@ namespace Fenvato.TravelData
         public List<AirFiledFareQuote> FiledFares { get; set; } = new List<AirFiledFareQuote>();
         public List<BookingFileRemark> Remarks { get; set; } = new List<BookingFileRemark>();
         public FormOfPayment FormOfPayment { get; set; }
+        public bool IsEmpty { get; set; }
+        public List<Person> Passengers { get; set; } = new List<Person>();
     }
 }

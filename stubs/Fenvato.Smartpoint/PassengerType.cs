@@ -5,6 +5,10 @@ namespace Fenvato.TravelData
     {
         Adult,
         Child,
-        Infant
+        Infant,
+        ADT,
+        CNN,
+        INF,
+        SRC
     }
 }

@@ -9,5 +9,6 @@ namespace Fenvato.TravelData
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public string NameRemark { get; set; }
+        public PassengerType PassengerType { get; set; }
     }
 }

@@ -33,8 +33,9 @@ namespace Fenvato.Smartpoint.Helpers.UI
             window.DraggableToolbar.Add(button);
         }
 
+        /// <summary>The host's folder for the plug-ins' local data; it exists, as the host's own does.</summary>
         public DirectoryInfo LocalAppDataFolder { get; set; } =
-            new DirectoryInfo(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "SmartpointStandIn"));
 
         public void AddMessageInTerminal(string message, TEControl teControl, bool addSOM = true)
         {
@@ -86,6 +87,11 @@ namespace Fenvato.Smartpoint.Helpers.UI
         public void SetFocusInWindowOwner(ISmartDialogWindow window)
         {
             window.Owner?.Activate();
+        }
+
+        public ISmartpointWindow CreateNewSmartpointWindow(string controlId)
+        {
+            return new SmartDialogWindow { ControlID = controlId, Title = controlId };
         }
     }
 }

@@ -118,7 +118,7 @@ namespace Reissues.Common
             AirlineConfig res = GetCarrierConfig(carrier, currentPosCountryCode);
             switch (type)
             {
-                case PnrNoticesType.ER:
+                case PnrNoticesType.EB:
                     return res.EndorsementsFormat;
                 case PnrNoticesType.OS:
                     return res.OsiFormat;
@@ -150,12 +150,9 @@ namespace Reissues.Common
             {
                 foreach (var config in x3Configs)
                 {
-                    foreach (var car in carriers)
+                    // the rule applies only when every carrier of the itinerary is permitted (not on the first that is)
+                    if (carriers.All(car => config.CarriersPermittedOnItin.Contains(car)))
                     {
-                        if (!config.CarriersPermittedOnItin.Contains(car))
-                        {
-                            break;
-                        }
                         res = config;
                     }
                 }
