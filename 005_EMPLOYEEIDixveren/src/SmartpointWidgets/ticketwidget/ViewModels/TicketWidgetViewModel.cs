@@ -10,6 +10,7 @@ using Fenvato.Smartpoint.Common;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.Smartpoint.CommonLibrary;
 using Fenvato.TravelData;
+using Fenvato.Renbetro.TicketAssist;
 using Fenvato.SmartpointTicketWidget.Helpers;
 using System.Text.RegularExpressions;
 
