@@ -11,7 +11,6 @@ using Fenvato.Smartpoint.Common;
 using Fenvato.Smartpoint.Controls.Pnr;
 using Fenvato.Smartpoint.Helpers;
 using Fenvato.Smartpoint.Helpers.Core;
-using Fenvato.Smartpoint.Helpers.CustomSharedObjects;
 using Fenvato.Smartpoint.Helpers.PNR;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.SmartpointTicketWidget.Views;
