@@ -3,8 +3,9 @@ using System;
 
 namespace Fenvato.TravelData
 {
-    public class AirSegment
+    public class AirSegment : Segment
     {
+        public override SegmentType SegmentType { get { return SegmentType.Air; } }
         public int SegmentNumber { get; set; }
         public IataLocation Origin { get; set; }
         public IataLocation Destination { get; set; }

@@ -8,6 +8,8 @@ namespace Fenvato.TravelData
         public string RecordLocator { get; set; }
         public bool IsEmpty { get; set; }
         public List<AirSegment> AirSegments { get; set; } = new List<AirSegment>();
+        /// <summary>All the segments in the booking file's order (air, open), as the host lists them.</summary>
+        public List<Segment> Segments { get; set; } = new List<Segment>();
         public List<Person> Passengers { get; set; } = new List<Person>();
     }
 }

@@ -6,6 +6,7 @@ namespace Fenvato.TravelData
         Adult,
         Child,
         Infant,
+        Unaccompanied,
         ADT,
         CNN,
         INF,

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Fenvato.Smartpoint.CommonLibrary.Interfaces;
 using Fenvato.TravelData;
 
 namespace ManualMask.Views
