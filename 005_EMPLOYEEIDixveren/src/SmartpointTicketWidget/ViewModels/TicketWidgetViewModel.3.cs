@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Fenvato.MvvmHelper.ViewModels;
+using Fenvato.Smartpoint.CommonLibrary;
 using Fenvato.Smartpoint.Helpers.UI;
 using Fenvato.SmartpointTicketWidget.Helpers;
 using Fenvato.TravelData;
