@@ -74,12 +74,14 @@ namespace Plugins.Tests
         }
 
         [Fact]
-        public void ModifiersOnAContinuationLineAreRead()
+        public void ModifiersOnTheNextPageAndAContinuationLineAreRead()
         {
-            Host("FQ1 - S10DEC26      ADT", " T P1/Z5/EBNONREF/", "  TCIT123/BT");
+            var host = Host("FQ1 - S10DEC26      ADT");
+            host.RegisterEntryReply("MD", new[] { " T P1/Z5/EBNONREF/", "  TCIT123/BT" });
 
             var widget = new TicketWidgetViewModel();
 
+            Assert.Equal(new[] { "*FF1", "MD" }, host.SentEntries);
             Assert.Equal("NONREF", widget.TMUEndorsement1);
             Assert.Equal("IT123", widget.TMUTourCode);
             Assert.True(widget.TMUBulkTour);
