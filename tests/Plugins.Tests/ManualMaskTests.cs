@@ -306,6 +306,18 @@ namespace Plugins.Tests
         }
 
         [Fact]
+        public void HandlerLeavesEveryOtherEntryToTheHost()
+        {
+            var handler = NewHandler();
+            var entries = new[] { "*R", "MANMASK2", "XMANMASK" }.Select(entry => new Fenvato.Smartpoint.Common.TerminalEventArgs(entry)).ToList();
+
+            entries.ForEach(handler.HandleInputCommand);
+
+            Assert.All(entries, e => Assert.False(e.Handled));
+            Assert.Equal(new[] { "*R", "MANMASK2", "XMANMASK" }, entries.Select(e => e.TerminalEntry));
+        }
+
+        [Fact]
         public void HandlerConvertsAirlineCodesAndReadsCurrencyDecimalsFromTheHost()
         {
             var handler = NewHandler();

@@ -57,8 +57,6 @@ namespace ManualMask.Common
             window.Title = Translate("w1Caption");
             window.Content = new MainWindow();
             window.SizeToContent = SizeToContent.WidthAndHeight;
-            window.ResizeMode = ResizeMode.CanResize;
-            window.WindowStartupLocation = WindowStartupLocation.CenterScreen;
             window.ShowDialog();
         }
 
