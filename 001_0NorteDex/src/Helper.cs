@@ -61,7 +61,7 @@ namespace Fenvato.NorteDex
             return section.Select(l => l + pad).ToList();
         }
 
-        // The members below are the same in 003's ManualMask.Common.Helper and 004's Reissues.Common.Helper: one copy serves both.
+        // The members below serve 003's ManualMask.Common.Helper and 004's Reissues.Common.Helper, which call them: one copy serves both.
 
         public static GalileoDesktopFactory GetDesktopFactory()
         {

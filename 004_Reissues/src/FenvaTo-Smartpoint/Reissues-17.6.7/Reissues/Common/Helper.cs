@@ -37,49 +37,22 @@ namespace Reissues.Common
 
         public static GalileoDesktopFactory GetDesktopFactory()
         {
-            return UIHelper.Instance.CurrentTEControl.Connection.CommunicationFactory as GalileoDesktopFactory;
+            return Fenvato.NorteDex.Helper.GetDesktopFactory();
         }
 
         internal static Func<string> GetCurrentPCCFunc()
         {
-            return () => GetCurrentPCC();
+            return Fenvato.NorteDex.Helper.GetCurrentPCCFunc();
         }
 
         internal static string GetCurrentPCC()
         {
-            string pcc = String.Empty;
-
-            try
-            {
-                pcc = UIHelper.Instance.CurrentTEControl.Connection.HostUserSettings.CurrentSession.ActiveArea.AgentPcc;
-            }
-            catch { }
-
-            try
-            {
-                if (String.IsNullOrEmpty(pcc))
-                    pcc = UIHelper.Instance.CurrentTEControl.Connection.HostUserSettings.CurrentPcc;
-            }
-            catch { }
-
-            return pcc;
+            return Fenvato.NorteDex.Helper.GetCurrentPCC();
         }
 
         internal static string GetCID()
         {
-            string cid = string.Empty;
-
-            try
-            {
-                string regExp = "ClientID=(g\\S+)";
-
-                var match = new Regex(regExp, RegexOptions.IgnoreCase).Match(CoreHelper.Instance.GetSystemInformation());
-                cid = match.Success && match.Groups.Count > 1 ? match.Groups[1].Value : String.Empty;
-            }
-            catch (Exception)
-            { }
-
-            return cid;
+            return Fenvato.NorteDex.Helper.GetCID();
         }
 
         public static Connection GetSpConnection()
@@ -100,14 +73,7 @@ namespace Reissues.Common
 
         public static BookingFile GetBookingFile()
         {
-            BookingFile bookFile = null;
-
-            var fact = UIHelper.Instance.CurrentTEControl.Connection.CommunicationFactory as GalileoDesktopFactory;
-
-            if (fact != null)
-                bookFile = fact.RetrieveCurrentBookingFile();
-
-            return bookFile;
+            return Fenvato.NorteDex.Helper.GetBookingFile();
         }
 
         public static void SendTerminalOutput(string msg, bool addSOM = true)
@@ -127,14 +93,7 @@ namespace Reissues.Common
 
         public static string ObjectToString<T>(T obj)
         {
-            XmlSerializer xsSubmit = new XmlSerializer(typeof(T));
-
-            var sww = new StringWriter();
-            XmlWriter writer = XmlWriter.Create(sww);
-            xsSubmit.Serialize(writer, obj);
-
-            string xml = sww.ToString();
-            return xml;
+            return Fenvato.NorteDex.Helper.ObjectToString(obj);
         }
 
         public static string ConvertObjectToXMLString(object classObject)
@@ -214,141 +173,33 @@ namespace Reissues.Common
         // use for PNR manipulation
         public static decimal GetDecimalFromInt(string Num, string DecPos)
         {
-            if (DecPos == "" || DecPos == null)
-                DecPos = "0";
-
-            byte prec = Convert.ToByte(DecPos);
-
-            while (Num.Length < prec)
-                Num += '0';
-
-            int Le = Num.Length;
-            return StringToDecimal(Num.Substring(0, Le - prec) + "." + Num.Substring(Le - prec, prec));
+            return Fenvato.NorteDex.Helper.GetDecimalFromInt(Num, DecPos);
         }
 
         internal static decimal StringToDecimal(String str)
         {
-            decimal res;
-            TryStringToDecimal(str, out res);
-            return res;
+            return Fenvato.NorteDex.Helper.StringToDecimal(str);
         }
 
         internal static bool TryStringToDecimal(String str, out decimal _out)
         {
-            _out = default(decimal);
-            str = str.Trim().Replace('.', ','); // Расширяем применимость
-            int commaPos = str.IndexOf(',');
-            if (commaPos == -1)
-            { // Integer
-                int resInt = 0;
-                if (int.TryParse(str, out resInt))
-                {
-                    _out = resInt;
-                    return true;
-                }
-                else
-                    return false;
-            }
-            else
-            { // Decimal
-                string intPart = str.Substring(0, commaPos);
-                string decPart = str.Substring(commaPos + 1);
-                int intNum;
-                int decNum;
-                bool isDecOk, isIntOk;
-                if (intPart.Length == 0)
-                {
-                    intNum = 0;
-                    isIntOk = true;
-                }
-                else
-                    isIntOk = int.TryParse(intPart, out intNum);
-                if (decPart.Length == 0)
-                {
-                    decNum = 0;
-                    isDecOk = true;
-                }
-                else
-                    isDecOk = int.TryParse(decPart, out decNum);
-
-                if (isDecOk && isIntOk)
-                {
-                    decimal fraction = (decimal)decNum / (decimal)Math.Pow(10, decPart.Length);
-                    _out = intPart.StartsWith("-") ? intNum - fraction : intNum + fraction;
-                    return true;
-                }
-                else
-                    return false;
-            }
+            return Fenvato.NorteDex.Helper.TryStringToDecimal(str, out _out);
         }
 
         // yyyymmdd[hhmm]->date
         public static DateTime GetDateTimeFromYYYYMMDDHHMM(string YYYYMMDDHHMM)
         {
-            if (YYYYMMDDHHMM == null)
-                throw new NullReferenceException("supplied date string is null");
-
-            if (YYYYMMDDHHMM.Length < 8 || YYYYMMDDHHMM.Length > 12)
-                throw new ArgumentException("supplied date string " + YYYYMMDDHHMM + " has wrong size. Should be 8 or 12 chars long");
-
-            if (YYYYMMDDHHMM.Length == 8) YYYYMMDDHHMM += "0000";
-
-            DateTime tempDate = new DateTime(9999, 1, 1);
-
-            try
-            {
-                tempDate = new DateTime(Int32.Parse(YYYYMMDDHHMM.Substring(0, 4)),
-                        Int32.Parse(YYYYMMDDHHMM.Substring(4, 2)),
-                        Int32.Parse(YYYYMMDDHHMM.Substring(6, 2)),
-                        Int32.Parse(YYYYMMDDHHMM.Substring(8, 2)),
-                        Int32.Parse(YYYYMMDDHHMM.Substring(10, 2)), 1);
-            }
-            catch (ArgumentOutOfRangeException ex)
-            {
-                throw new ArgumentOutOfRangeException("Input date yyyymmddhhmm string seems incorrect or too short", ex);
-            }
-
-            return tempDate;
+            return Fenvato.NorteDex.Helper.GetDateTimeFromYYYYMMDDHHMM(YYYYMMDDHHMM);
         }
 
         internal static string convertDateTimeToTAUDate(DateTime dateTime)
         {
-            string month = "";
-
-            if (dateTime.Month == 1) month = "JAN";
-            if (dateTime.Month == 2) month = "FEB";
-            if (dateTime.Month == 3) month = "MAR";
-            if (dateTime.Month == 4) month = "APR";
-            if (dateTime.Month == 5) month = "MAY";
-            if (dateTime.Month == 6) month = "JUN";
-            if (dateTime.Month == 7) month = "JUL";
-            if (dateTime.Month == 8) month = "AUG";
-            if (dateTime.Month == 9) month = "SEP";
-            if (dateTime.Month == 10) month = "OCT";
-            if (dateTime.Month == 11) month = "NOV";
-            if (dateTime.Month == 12) month = "DEC";
-
-            return dateTime.ToString("dd") + month.ToUpper();
+            return Fenvato.NorteDex.Helper.convertDateTimeToTAUDate(dateTime);
         }
 
         public static string convertDateTimeToDobDate(DateTime dateTime)
         {
-            string month = "";
-
-            if (dateTime.Month == 1) month = "JAN";
-            if (dateTime.Month == 2) month = "FEB";
-            if (dateTime.Month == 3) month = "MAR";
-            if (dateTime.Month == 4) month = "APR";
-            if (dateTime.Month == 5) month = "MAY";
-            if (dateTime.Month == 6) month = "JUN";
-            if (dateTime.Month == 7) month = "JUL";
-            if (dateTime.Month == 8) month = "AUG";
-            if (dateTime.Month == 9) month = "SEP";
-            if (dateTime.Month == 10) month = "OCT";
-            if (dateTime.Month == 11) month = "NOV";
-            if (dateTime.Month == 12) month = "DEC";
-
-            return dateTime.ToString("dd") + month + dateTime.ToString("yy");
+            return Fenvato.NorteDex.Helper.convertDateTimeToDobDate(dateTime);
         }
 
         //return string length = char_count from right
@@ -356,13 +207,7 @@ namespace Reissues.Common
 
         internal static string ConvToSeq(string str, int char_count, char space)
         {
-            if (str.Length > char_count)
-                return str.Substring(str.Length - char_count);
-
-            while (str.Length < char_count)
-                str = space + str;
-
-            return str;
+            return Fenvato.NorteDex.Helper.ConvToSeq(str, char_count, space);
         }
 
         internal static string ConvToSeqRev(string str, int char_count, char space)
