@@ -327,6 +327,16 @@ namespace Reissues.Common
             //======PROCESS USER PROMPT CHOICE
             if (e.TerminalEntry.Contains(tmu_processing_choice_text))
             {
+                int daystilexp = DaysTillAppExpires();
+                if (daystilexp < 0)
+                {
+                    Helper.SendTerminalOutput((string.Format("\nERROR: " + Translate("cpAppExpiredText") + "\n", verString)), true);
+                    TelemetryBlackBoxInvol.Instance.ExitComment += " App Expired " + daystilexp.ToString() + " days ago.";
+                    TelemetrySdk.Helpers.TelemetryHelper.Instance.LogCustomObject<TelemetryBlackBoxInvol>("Invol", TelemetryBlackBoxInvol.Instance, null);
+                    e.TerminalEntry = "";
+                    e.Handled = true;
+                    return;
+                }
                 if (e.TerminalEntry.ToUpper().EndsWith("Y") || (e.TerminalEntry.ToUpper().EndsWith(CoreHelper.Instance.TabStopCharacter)))
                 {
                     string tmu_id = TmuCandidateEntryMatch.Groups["p1"].Value.Replace("TMU", "");
@@ -422,7 +432,7 @@ namespace Reissues.Common
 
             // Find the custom part of the entry
             string customPartOfInput = "";
-            var customPartPattern = "([S]\\d+([.-]?\\d+)*[C]\\d+([.-]?\\d+)*)*";
+            var customPartPattern = "([S]\\d+([.-]?\\d+)*[C]\\d+([.-]?\\d+)*)";
             Match findCustomPart = Regex.Match(TerminalEntry, customPartPattern);
             Match findWaiver = Regex.Match(TerminalEntry, "/W[0-9 A-Z]+", RegexOptions.IgnoreCase);
             if (findCustomPart.Success)

@@ -75,8 +75,9 @@ namespace Plugins.Tests
 
             UIHelper.Instance.CurrentTEControl.Clear();
             Enter("HELP INVOL LH/SK/UA");
+            Enter("HELP INVOL LH/UA/SK");
             var text = UIHelper.Instance.CurrentTEControl.Text;
-            Assert.Contains("Airline: LH, LUFTHANSA WITH STAR ALLIANCE PARTNERS", text);
+            Assert.Equal(2, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "Airline: LH, LUFTHANSA WITH STAR ALLIANCE PARTNERS"));
             Assert.Contains("Revalidation: N", text);
             Assert.Empty(host.SentEntries);
         }
@@ -101,6 +102,19 @@ namespace Plugins.Tests
             Assert.False(tmu.Handled);
             Assert.Equal(2, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "ERROR: THIS VERSION OF INVOL HAS EXPIRED. PLEASE INSTALL THE CURRENT VERSION."));
             Assert.Null((object)handler.MainWindow);
+            Assert.Empty(host.SentXmlRequests);
+            Assert.Empty(host.SentEntries);
+        }
+
+        [Fact]
+        public void TmuPromptAnswerAfterTheExpiredTmuAnswersWithTheExpiryTextAndRunsNothing()
+        {
+            Enter("TMU1FEX1234567890123");
+            var answer = Enter(handler.Translate("cpTmuProcessingChoiceText") + CoreHelper.Instance.TabStopCharacter + "Y");
+
+            Assert.True(answer.Handled);
+            Assert.Equal("", answer.TerminalEntry);
+            Assert.Equal(2, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "ERROR: THIS VERSION OF INVOL HAS EXPIRED. PLEASE INSTALL THE CURRENT VERSION."));
             Assert.Empty(host.SentXmlRequests);
             Assert.Empty(host.SentEntries);
         }

@@ -136,7 +136,7 @@ namespace Reissues.Common
             {
                 carrier = "YY";
             }
-            var carriers = CarriersPermittedOnItin.ToUpper().Split(',');
+            var carriers = CarriersPermittedOnItin.ToUpper().Split(',', '/');
             var allCarrierConfigs = AirlineConfigs.Where(a => a.Code.ToUpper() == carrier && a.PosCountryCodes.ToUpper().Contains(currentPosCountryCode));
             if (allCarrierConfigs.Count() == 0)
             {
