@@ -219,7 +219,7 @@ namespace Plugins.Tests
             {
                 Index = 3, PlatingCarrierCodeNum = "125", FareCurrency = "GBP", FareAmount = 500m, BaseDecPos = 2,
                 EquivCurrency = "EUR", EquivAmount = 580m, EqDecPos = 2, Total = 670.5m, TotCurr = "EUR", TotDecPos = 2,
-                Roe = 0.769231m, FareCalc = "LON BA NYC 650.00NUC650.00", TourCode = "BA2TOUR", FareTypeStr = "IT",
+                Roe = 0.769231m, FareCalc = "LON BA NYC 650.00NUC650.00", TourCode = "BA2TOUR", FareTypeStr = "IT", CommissionPct = 2.5m,
             };
             fare.Taxes.Add(new ETicketRetrievalResp.Tax(1, 80m, "GB"));
             fare.Taxes.Add(new ETicketRetrievalResp.Tax(2, 10.5m, "US"));
@@ -255,6 +255,7 @@ namespace Plugins.Tests
             Assert.Equal("BA", Sent(sent, mods + "PlatingAirVMod/AirV"));
             Assert.Equal("P", Sent(sent, mods + "GroupTour/FareConstructInd"));
             Assert.Equal("BA2TOUR", Sent(sent, mods + "TourCode/Rules"));
+            Assert.Equal("250", Sent(sent, "//CommissionMod/Percent"));
         }
 
         [Fact]

@@ -86,7 +86,7 @@ namespace ManualMask.Views
 
         internal void ReturnData(Passenger pass)
         {
-            pass.Type = tbType.Text;
+            pass.Type = tbType.Text == TypePlaceholder ? "" : tbType.Text;
         }
 
         #region | TextBox_TextChangded |

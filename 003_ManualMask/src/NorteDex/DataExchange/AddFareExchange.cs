@@ -213,7 +213,7 @@ namespace ManualMask.DataExchange
                             }
                             else
                             {
-                                WriteValue(xw, "Percent", AmountToStringNormalized(fare.CommissionPct * 100, 0));
+                                WriteValue(xw, "Percent", AmountToStringNormalized(Math.Round(fare.CommissionPct * 100), 0));
                             }
                             xw.WriteEndElement();
                         xw.WriteEndElement();
