@@ -116,6 +116,7 @@ namespace Fenvato.SmartpointTicketWidget
 
                 e.TerminalEntry = String.Empty;
                 e.Handled = true;
+                Helpers.PanelUiHelper.ShowPanel();
 
                 stopwatch.Stop();
 

@@ -70,7 +70,7 @@ namespace Plugins.Tests
             Assert.True(widget.TMUExemptCarrier);
             Assert.True(widget.TMUInclusiveTour);
             Assert.True(widget.IssueTicketModifierNone);
-            Assert.Equal(new[] { "*FF1" }, host.SentEntries);
+            Assert.Equal(new[] { "*FF1", "*FF1" }, host.SentEntries);
         }
 
         [Fact]
@@ -81,7 +81,7 @@ namespace Plugins.Tests
 
             var widget = new TicketWidgetViewModel();
 
-            Assert.Equal(new[] { "*FF1", "MD" }, host.SentEntries);
+            Assert.Equal(new[] { "*FF1", "MD", "*FF1", "MD" }, host.SentEntries);
             Assert.Equal("NONREF", widget.TMUEndorsement1);
             Assert.Equal("IT123", widget.TMUTourCode);
             Assert.True(widget.TMUBulkTour);
@@ -125,13 +125,26 @@ namespace Plugins.Tests
             Assert.Equal("TKP1/P1/Z@7/IF100/F@INVACME", host.SentEntries.Last(), StringComparer.Ordinal);
             Assert.Contains("TicketWidget  - TKT ISSUED 0812345678901", UIHelper.Instance.CurrentTEControl.Lines);
         }
-    
+
+        [Fact]
+        public void OnOpeningTheFormOfPaymentIsReadFromTheModifiersAndTheTicketIsIssuedWithIt()
+        {
+            var host = Host(2, "FQ1 - S10DEC26      ADT", " T P1-2/Z5/EBNONREF/TCTOUR9/CQF/FS");
+            var widget = new TicketWidgetViewModel();
+
+            Assert.Equal(FOPType.CASH, widget.FOPType);
+            host.RegisterEntryReply("TKP1/P1/P2/F@S", new[] { "TKT ISSUED 0812345678901" });
+            // the job ends on the issued ticket's pop-up, a WPF window that cannot open here
+            Record.Exception(() => widget.RunTKPCommand());
+            Assert.Equal("TKP1/P1/P2/F@S", host.SentEntries.Last(), StringComparer.Ordinal);
+        }
+
         [Fact]
         public void TheSelectedPassengersFormOfPaymentIsReadFromTheirModifiers()
         {
-            Host(2, "FQ1 - S10DEC26      ADT", " T P01-02FINVACME/Z5");
+            Host(2, "FQ1 - S10DEC26      ADT", " T P01FINVACME/P02FS/Z5");
             var widget = new TicketWidgetViewModel();
-            Assert.Equal(FOPType.None, widget.FOPType);
+            Assert.Equal(FOPType.SelectPassenger, widget.FOPType);
 
             widget.PassengerFares[1].IsSelected = false;
 

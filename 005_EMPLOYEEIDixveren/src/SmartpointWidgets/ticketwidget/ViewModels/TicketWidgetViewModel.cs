@@ -247,6 +247,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 }
             }
             PassengerFares = passengerFares.OrderBy(x => x.PassengerNumber).ToList();
+            GetPassengerFOPTYpe();
             Fares = farequote;
         }
 
