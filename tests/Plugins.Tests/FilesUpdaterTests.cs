@@ -19,17 +19,22 @@ namespace Plugins.Tests
             {
                 server.Bodies["/version.txt"] = "7";
                 server.Bodies["/Airlines.xml"] = "<new/>";
+                server.Bodies["/Cities.xml"] = "<cities/>";
                 var updater = new FilesUpdater();
-                var finished = new ManualResetEventSlim();
-                updater.OperationsFinished += () => finished.Set();
+                // once for each file
+                var finished = new CountdownEvent(2);
+                updater.OperationsFinished += () => finished.Signal();
 
                 var version = updater.DownloadDataUpdates(
-                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml") },
+                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml"),
+                        new FileToBeUpdated("Cities.xml", folder, server.BaseUrl + "Cities.xml") },
                     "6", server.BaseUrl + "version.txt");
 
                 Assert.Equal("7", version);
                 Assert.True(finished.Wait(TimeSpan.FromSeconds(20)));
                 Assert.Equal("<new/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml")));
+                // a file the machine did not have yet
+                Assert.Equal("<cities/>", File.ReadAllText(Path.Combine(folder, "Cities.xml")));
                 Assert.Equal("<old/>", File.ReadAllText(Path.Combine(folder, "Airlines.xml." + DateTime.Today.ToString("yyyyMMdd") + ".old")));
             }
         }

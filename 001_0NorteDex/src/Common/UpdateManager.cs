@@ -222,7 +222,8 @@ namespace Fenvato.NorteDex
         {
             try
             {
-                File.Copy(file.LocalFileFullPathAndName, file.LocalFileFullPathAndName + "." + DateTime.Today.ToString("yyyyMMdd") + ".old", true);
+                if (File.Exists(file.LocalFileFullPathAndName))
+                    File.Copy(file.LocalFileFullPathAndName, file.LocalFileFullPathAndName + "." + DateTime.Today.ToString("yyyyMMdd") + ".old", true);
                 File.Delete(file.LocalFileFullPathAndName);
                 File.Move(file.TempUpdateFolderPathAndName, file.LocalFileFullPathAndName);
             }
