@@ -145,7 +145,7 @@ namespace Fenvato.NorteDex
             byte prec = Convert.ToByte(DecPos);
 
             while (Num.Length < prec)
-                Num += '0';
+                Num = '0' + Num;
 
             int Le = Num.Length;
             return StringToDecimal(Num.Substring(0, Le - prec) + "." + Num.Substring(Le - prec, prec));

@@ -23,6 +23,13 @@ namespace Plugins.Tests
         }
 
         [Fact]
+        public void AmountInMinorUnitsGetsItsDecimalPointFromTheRight()
+        {
+            Assert.Equal(123.45m, Fenvato.NorteDex.Helper.GetDecimalFromInt("12345", "2"));
+            Assert.Equal(0.05m, Fenvato.NorteDex.Helper.GetDecimalFromInt("5", "2"));
+        }
+
+        [Fact]
         public void TextBetweenMarkersKeepsTheStartLeavesTheEndAndPads()
         {
             var screen = new[] { "HEADER", "   USE  CR FLT", "1 OPEN", "2 USED", "FARE EUR 100", "TAIL" };
