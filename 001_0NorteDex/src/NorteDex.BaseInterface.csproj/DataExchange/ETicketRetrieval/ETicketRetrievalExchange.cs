@@ -222,7 +222,8 @@ namespace Fenvato.NorteDex.DataExchange
                         }
                     }
 
-                    if (total.StartsWith("IT") || total.StartsWith("BT") || string.IsNullOrEmpty(totDec))
+                    if (string.IsNullOrEmpty(totDec)) totDec = Helper.GetDecimalPositionsForCurrencyFromHost(totCur).ToString();
+                    if (total.StartsWith("IT") || total.StartsWith("BT"))
                     {
                         // для BT IT (и только для них)  в этом теге _новая_ Amt и в нем только основная валюта проставляется
                         // проверяем и переставляем, иначе итоговая стоимость некорректна
@@ -297,7 +298,7 @@ namespace Fenvato.NorteDex.DataExchange
                         }
                     }
                     Regex UsaTaxPatternFetcher = new Regex(@"ZP[\s]*([a-zA-Z]*)[\s]*([0-9]*\,*\.*[0-9]*)");
-                    Regex UsaTaxCodePriceMatcher = new Regex(@"[a-zA-Z]{3}[0-9]*\,*\.*[0-9]*");
+                    Regex UsaTaxCodePriceMatcher = new Regex(@"([a-zA-Z]{3})([0-9]*\,*\.*[0-9]*)");
                     string strUsaTaxes = UsaTaxPatternFetcher.Match(strXFRawElements).Value;
                     if (!string.IsNullOrEmpty(strUsaTaxes) && strUsaTaxes.Length > 2) strUsaTaxes = strUsaTaxes.Substring(2);
 
@@ -327,11 +328,11 @@ namespace Fenvato.NorteDex.DataExchange
                     }
 
                     Regex pATTERNRoe = new Regex(@"ROE.*");
-                    Regex pattern = new Regex(@"\d*(\.\d+)?");
+                    Regex pattern = new Regex(@"\d+(\.\d+)?");
 
                     string roeStr = pATTERNRoe.Match(strXFRawElements).Value;
 
-                    string fconst = strXFRawElements.Remove(strXFRawElements.IndexOf("END"));
+                    string fconst = strXFRawElements.IndexOf("END") >= 0 ? strXFRawElements.Remove(strXFRawElements.IndexOf("END")) : strXFRawElements;
                     resp.FareCalc = fconst;
 
                     resp.FareConstruction = strXFRawElements;
@@ -341,7 +342,6 @@ namespace Fenvato.NorteDex.DataExchange
                         resp.Roe = null;
                     else
                     {
-                        roestr = roestr.Remove(roestr.Length - 1);
                         resp.Roe = Helper.StringToDecimal(roestr);
                     }
 

@@ -267,7 +267,7 @@ namespace ManualMask.DataExchange
 
                     // Extract ZP-taxes
                     Regex zpTaxesPattern = new Regex(@"ZP[\s]*([a-zA-Z]*)[\s]*([0-9]*\,*\.*[0-9]*)");
-                    Regex zpTaxPattern = new Regex(@"[a-zA-Z]{3}[0-9]*\,*\.*[0-9]*");
+                    Regex zpTaxPattern = new Regex(@"([a-zA-Z]{3})([0-9]*\,*\.*[0-9]*)");
                     string zpTaxesPart = zpTaxesPattern.Match(fareConstructionText).Value;
                     if(!string.IsNullOrEmpty(zpTaxesPart) && zpTaxesPart.Length>2)
                         zpTaxesPart = zpTaxesPart.Substring(2);
