@@ -89,8 +89,9 @@ namespace ManualMask.Common
         public byte GetDecimalPositionsForCurrencyFromHost(string curr)
         {
             byte zecPlaces = 255;
-            string resp_str = SendTerminalCommand("FBT*" + curr.ToUpper(), false)[3];
-            byte.TryParse(resp_str.Substring(59, 1), out zecPlaces);
+            var resp = SendTerminalCommand("FBT*" + curr.ToUpper(), false);
+            string resp_str = resp.Count > 3 ? resp[3] : "";
+            byte.TryParse(resp_str.Length > 59 ? resp_str.Substring(59, 1) : "", out zecPlaces);
             return zecPlaces;
         }
 
