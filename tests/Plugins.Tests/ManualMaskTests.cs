@@ -277,7 +277,8 @@ namespace Plugins.Tests
             NewHandler();
             host.RegisterXmlReply("DocProdFareManipulation_11", "<DocProdFareManipulation_11><ManualFareUpdate><DPOK /></ManualFareUpdate></DocProdFareManipulation_11>");
             var child = MaskFare();
-            child.FareAmount = 375m;
+            // as typed in the mask, with more decimals than the currency has
+            child.FareAmount = 375.000m;
             var passengers = new List<Passenger>
             {
                 new Passenger { Number = 1, Type = "ADT", Fare = MaskFare() },

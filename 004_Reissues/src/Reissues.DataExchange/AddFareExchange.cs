@@ -341,7 +341,7 @@ namespace Reissues.DataExchange
 
         public string AmountToStringNormalized(decimal amt, byte decPositions)
         {
-            string amtStr = amt.ToString(new CultureInfo("en-US")).Replace(",", "").Replace(" ", "");
+            string amtStr = amt.ToString("F" + decPositions, new CultureInfo("en-US")).Replace(",", "").Replace(" ", "");
             int existingDecPositions = 0;
             if (amtStr.IndexOf('.') >= 0)
             {
