@@ -121,20 +121,20 @@ namespace ManualMask.DataExchange
                             fareCalc = resultingMessage3.DocProdDisplayStoredQuote.TkPsgrFareConstruct.FareConstruction;
                         }
 
-                        if ((resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareIT != null && resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareIT == "Y") || (resultingMessage3.DocProdDisplayStoredQuote.GroupTour != null))
+                        if ((resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation != null && resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareIT != null && resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareIT == "Y") || (resultingMessage3.DocProdDisplayStoredQuote.GroupTour != null))
                         {
                             ticket.FareTypeStr = "IT";
                             if (!String.IsNullOrEmpty(fareCalc))
                             {
-                                ticket.FareCalcIT = fareCalc.Remove(fareCalc.IndexOf("END"));
+                                ticket.FareCalcIT = fareCalc.IndexOf("END") >= 0 ? fareCalc.Remove(fareCalc.IndexOf("END")) : fareCalc;
                             }
                         }
-                        else if ((resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareBT != null && resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareBT == "Y") || (resultingMessage3.DocProdDisplayStoredQuote.BulkTicket != null))
+                        else if ((resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation != null && resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareBT != null && resultingMessage3.DocProdDisplayStoredQuote.ExtendedQuoteInformation.FareBT == "Y") || (resultingMessage3.DocProdDisplayStoredQuote.BulkTicket != null))
                         {
                             ticket.FareTypeStr = "BT";
                             if (!String.IsNullOrEmpty(fareCalc))
                             {
-                                ticket.FareCalcIT = fareCalc.Remove(fareCalc.IndexOf("END"));
+                                ticket.FareCalcIT = fareCalc.IndexOf("END") >= 0 ? fareCalc.Remove(fareCalc.IndexOf("END")) : fareCalc;
                             }
                         }
 
@@ -248,7 +248,7 @@ namespace ManualMask.DataExchange
 
                                         string roePattern = ROERegex.Match(fareConstruction).Value;
                                         string endPattern = ENDXFRegex.Match(fareConstruction).Value;
-                                        string fareCalcStr = fareConstruction.Remove(fareConstruction.IndexOf("END"));
+                                        string fareCalcStr = fareConstruction.IndexOf("END") >= 0 ? fareConstruction.Remove(fareConstruction.IndexOf("END")) : fareConstruction;
                                         ticket.FareCalc = fareCalcStr;
 
                                         ticket.FareConstruction = fareConstruction;
