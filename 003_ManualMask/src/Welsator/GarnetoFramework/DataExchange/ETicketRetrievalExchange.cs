@@ -313,7 +313,7 @@ namespace ManualMask.DataExchange
                     string roePart = roePattern.Match(fareConstructionText).Value;
                     string conv_Ind_And_Taxes_Part = tail.Match(fareConstructionText).Value;
                     conv_Ind_And_Taxes_Part = taxesPattern.Match(conv_Ind_And_Taxes_Part).Value;
-                    string fareCalcTxt = fareConstructionText.Remove(fareConstructionText.IndexOf("END"));
+                    string fareCalcTxt = fareConstructionText.IndexOf("END") >= 0 ? fareConstructionText.Remove(fareConstructionText.IndexOf("END")) : fareConstructionText;
                     resp.FareCalc = fareCalcTxt;
                     resp.FareConstruction = fareConstructionText;
                     string roeString = roeValPattern.Match(roePart).Value;
