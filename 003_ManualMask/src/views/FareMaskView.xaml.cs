@@ -782,7 +782,7 @@ namespace ManualMask.Views
                         apd = c.ToString(); amt = "";
                         pos = 1;
                     }
-                    else if (apd.Length == 3 && pos > 3)
+                    else if (apd.Length == 3 && pos > 3 && (i + 1 >= tbZp.Text.Length || !(Char.IsDigit(tbZp.Text[i + 1]) || tbZp.Text[i + 1] == '.')))
                     {
                         if (Helper.TryStringToDouble(amt, out dmt))
                         {
