@@ -49,12 +49,12 @@ namespace ManualMask.Views
                 {
                     var selectedSeg = curSeg.Copy();
                     selectedSeg.FareCouponLineNumber = index;
-                    selectedSeg.Bg = curSeg.Bg;
+                    selectedSeg.Bg = paxSeg.Bg;
                     selectedSeg.Connection = curSeg.Connection;
-                    selectedSeg.dtNva = curSeg.dtNva;
-                    selectedSeg.dtNvb = curSeg.dtNvb;
-                    selectedSeg.Fb = curSeg.Fb;
-                    selectedSeg.Td = curSeg.Td;
+                    selectedSeg.dtNva = paxSeg.dtNva;
+                    selectedSeg.dtNvb = paxSeg.dtNvb;
+                    selectedSeg.Fb = paxSeg.Fb;
+                    selectedSeg.Td = paxSeg.Td;
                     result.Add(selectedSeg);
                     index++;
                 }
@@ -377,7 +377,7 @@ namespace ManualMask.Views
                                 pax.Type = "INF";
                                 break;
                             case PassengerType.Unaccompanied:
-                                pax.Type = "SRC";
+                                pax.Type = "UNN";
                                 break;
                             default:
                                 break;
