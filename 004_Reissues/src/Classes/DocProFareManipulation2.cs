@@ -318,7 +318,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute("FareNumInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("FareNumInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public FareNumInfoFareNumAry FareNumInfo
         {
             get
@@ -357,7 +357,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2
         
         private DocProdFareManipulation_14FareRedisplayModsDisplayAction[] displayActionField;
         
-        private FareNumInfoFareNumAry[][] fareNumInfoField;
+        private FareNumInfoFareNumAry[] fareNumInfoField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("DisplayAction", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -375,7 +375,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("FareNumAry", typeof(FareNumInfoFareNumAry), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        public FareNumInfoFareNumAry[][] FareNumInfo
+        public FareNumInfoFareNumAry[] FareNumInfo
         {
             get
             {
