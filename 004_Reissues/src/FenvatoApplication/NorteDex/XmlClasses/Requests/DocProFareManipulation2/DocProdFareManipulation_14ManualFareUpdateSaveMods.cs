@@ -328,7 +328,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
         
         private string spare2Field;
         
-        private DocProdFareManipulation_14ManualFareUpdateSaveModsTaxBreakdownTaxAryTax[][] taxAryField;
+        private DocProdFareManipulation_14ManualFareUpdateSaveModsTaxBreakdownTaxAryTax[] taxAryField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -410,7 +410,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("Tax", typeof(DocProdFareManipulation_14ManualFareUpdateSaveModsTaxBreakdownTaxAryTax), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        public DocProdFareManipulation_14ManualFareUpdateSaveModsTaxBreakdownTaxAryTax[][] TaxAry {
+        public DocProdFareManipulation_14ManualFareUpdateSaveModsTaxBreakdownTaxAryTax[] TaxAry {
             get {
                 return this.taxAryField;
             }
@@ -478,7 +478,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
         
         private string uniqueKeyField;
         
-        private DocProdFareManipulation_14ManualFareUpdateSaveModsSegMappingSegArySegInfo[][] segAryField;
+        private DocProdFareManipulation_14ManualFareUpdateSaveModsSegMappingSegArySegInfo[] segAryField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -494,7 +494,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SegInfo", typeof(DocProdFareManipulation_14ManualFareUpdateSaveModsSegMappingSegArySegInfo), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        public DocProdFareManipulation_14ManualFareUpdateSaveModsSegMappingSegArySegInfo[][] SegAry {
+        public DocProdFareManipulation_14ManualFareUpdateSaveModsSegMappingSegArySegInfo[] SegAry {
             get {
                 return this.segAryField;
             }
@@ -570,7 +570,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
         
         private string spare1Field;
         
-        private DocProdFareManipulation_14ManualFareUpdateSaveModsAgntEnteredPsgrDescInfoApplesToAryAppliesTo[][] applesToAryField;
+        private DocProdFareManipulation_14ManualFareUpdateSaveModsAgntEnteredPsgrDescInfoApplesToAryAppliesTo[] applesToAryField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -630,7 +630,7 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AppliesTo", typeof(DocProdFareManipulation_14ManualFareUpdateSaveModsAgntEnteredPsgrDescInfoApplesToAryAppliesTo), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        public DocProdFareManipulation_14ManualFareUpdateSaveModsAgntEnteredPsgrDescInfoApplesToAryAppliesTo[][] ApplesToAry {
+        public DocProdFareManipulation_14ManualFareUpdateSaveModsAgntEnteredPsgrDescInfoApplesToAryAppliesTo[] ApplesToAry {
             get {
                 return this.applesToAryField;
             }
