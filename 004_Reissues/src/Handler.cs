@@ -161,12 +161,12 @@ namespace Reissues.Common
             {
                 TelemetryBlackBoxInvol.Instance.SmartpointLanguage = sp_lang;
 
-                string carrier_part = e.TerminalEntry.Replace("HELP INVOL", "");
+                string carrier_part = Regex.Replace(e.TerminalEntry.ToUpper(), "^HELP INVOL", "").Replace(" ", "");
                 if (carrier_part.Length >= 2)
                 {
                     carrier_part = carrier_part.Replace(" ", "");
                     carrier_part = carrier_part.EndsWith(",") ? carrier_part.Remove(carrier_part.Length - 1) : carrier_part;
-                    if ((Regex.Match(carrier_part, "([0-9A-Z]{2}[,]?)*", RegexOptions.IgnoreCase)).Success)
+                    if ((Regex.Match(carrier_part, "^([0-9A-Z]{2}[,/]?)+$", RegexOptions.IgnoreCase)).Success)
                     {
 
                         string plating_carrier = carrier_part.Substring(0, 2);
@@ -409,7 +409,7 @@ namespace Reissues.Common
             MainWindow = UIHelper.Instance.CreateNewSmartpointWindow("Invol changer");
             MainWindow.Title = this.Translation.GetText("w1Caption");
             MainWindow.Title += verString;
-            MainWindow.Content = MainPanel = MainPanel ?? new StackPanel();
+            MainWindow.Content = MainPanel = new StackPanel();
             MainWindow.SizeToContent = SizeToContent.Height;
             MainWindow.Width = 830;
             MainWindow.ResizeMode = ResizeMode.NoResize;

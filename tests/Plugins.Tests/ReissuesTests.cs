@@ -76,8 +76,9 @@ namespace Plugins.Tests
             UIHelper.Instance.CurrentTEControl.Clear();
             Enter("HELP INVOL LH/SK/UA");
             Enter("HELP INVOL LH/UA/SK");
+            Enter("help invol lh/ua/sk");
             var text = UIHelper.Instance.CurrentTEControl.Text;
-            Assert.Equal(2, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "Airline: LH, LUFTHANSA WITH STAR ALLIANCE PARTNERS"));
+            Assert.Equal(3, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "Airline: LH, LUFTHANSA WITH STAR ALLIANCE PARTNERS"));
             Assert.Contains("Revalidation: N", text);
             Assert.Empty(host.SentEntries);
         }
