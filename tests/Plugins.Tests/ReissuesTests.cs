@@ -90,6 +90,12 @@ namespace Plugins.Tests
             Assert.Equal("LUFTHANSA", handler.Airlines.GetCarrierConfig("lh", "DE", "LH,AF").Name);
             Assert.Equal("LUFTHANSA", handler.Airlines.GetCarrierConfig("LH", "DE").Name);
             Assert.Equal("YY", handler.Airlines.GetCarrierConfig("BA", "GB", "BA").Code);
+
+            // the ticket's carriers: its coupons' and then its new segments'
+            var ticket = new Ticket { Coupons = { new Coupon { Airline = "LH" }, new Coupon { Airline = "SK" } },
+                NewSegmentsForFareMask = new System.Collections.Generic.List<PnrDataResp.AirSegment> { new PnrDataResp.AirSegment { Airline = "UA" } } };
+            Assert.Equal("LH,SK,UA", ticket.OriginalAndNewItinAllCarriersStringCommaSeparated);
+            Assert.Equal("LH/SK/UA/LX/OS", handler.Airlines.GetCarrierConfig("LH", "DE", ticket.OriginalAndNewItinAllCarriersStringCommaSeparated).CarriersPermittedOnItin);
         }
 
         [Fact]

@@ -784,6 +784,10 @@ namespace Reissues.Common
             get
             {
                 var result = OriginalItinCarriersStringCommaSeparated;
+                if (result.Length > 0)
+                {
+                    result += ",";
+                }
                 foreach (var Seg in this.NewSegmentsForFareMask)
                 {
                     if (result.Contains(Seg.Airline) == false)
