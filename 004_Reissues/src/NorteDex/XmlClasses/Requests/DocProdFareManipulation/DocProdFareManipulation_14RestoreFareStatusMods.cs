@@ -8,13 +8,13 @@ namespace Reissues.XmlClasses.Requests.DocProFareManipulation2 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class DocProdFareManipulation_14RestoreFareStatusMods {
         
-        private FareNumInfoFareNumAry[][] fareNumInfoField;
+        private FareNumInfoFareNumAry[] fareNumInfoField;
         
         private AssocPsgrsPsgrAryPsgr[][][] assocPsgrsField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("FareNumAry", typeof(FareNumInfoFareNumAry), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        public FareNumInfoFareNumAry[][] FareNumInfo {
+        public FareNumInfoFareNumAry[] FareNumInfo {
             get {
                 return this.fareNumInfoField;
             }
