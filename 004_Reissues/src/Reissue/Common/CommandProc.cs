@@ -425,7 +425,6 @@ namespace Reissues.Common
         {
             ContextPccPos = Fenvato.Smartpoint.Helpers.UI.UIHelper.Instance.CurrentTEControl.Connection.HostUserSettings.CurrentAgencyInformation.Country.IsoCodeAlpha2;
             string error;
-            var pnrTicketSegs = new RelatedSegToCpns(CpnsSegs);
             GetPnr(out error);
             int progress = 0;
             SetProgressMaximum(Tickets.Count);
@@ -615,7 +614,7 @@ namespace Reissues.Common
                 SetNewSegmentsTravelCities(ticket);
                 if (RoutesOrTravelDatesChanged(ticket))
                     routes_changed = true;
-                if (!CheckRouteChanges(ticket, pnrTicketSegs)) // Проверка маршрутов для каждого билета
+                if (!CheckRouteChanges(ticket, new RelatedSegToCpns(CpnsSegs))) // Проверка маршрутов для каждого билета
                     return Handler.GetInstance().Translate("cpErrorDuringCheckingRouteChanges");
 
                 progress++;
