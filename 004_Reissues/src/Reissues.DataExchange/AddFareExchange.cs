@@ -335,7 +335,7 @@ namespace Reissues.DataExchange
         void WriteValue(XmlWriter xw, string name, string value)
         {
             xw.WriteStartElement(name);
-            xw.WriteRaw(value);
+            xw.WriteString(value);
             xw.WriteEndElement();
         }
 
