@@ -436,7 +436,7 @@ namespace Reissues.XmlClasses.Responses.DocProFareManipulation2 {
         
         private string indField;
         
-        private SegNumInfo[][] segNumAry8Field;
+        private SegNumInfo[] segNumAry8Field;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Ind {
@@ -450,7 +450,7 @@ namespace Reissues.XmlClasses.Responses.DocProFareManipulation2 {
         
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SegNumInfo", typeof(SegNumInfo), IsNullable=false)]
-        public SegNumInfo[][] SegNumAry8 {
+        public SegNumInfo[] SegNumAry8 {
             get {
                 return this.segNumAry8Field;
             }
