@@ -174,6 +174,7 @@ namespace Reissues.Common
                         AirlineConfig config = GetInstance().Airlines.GetCarrierConfig(plating_carrier, UIHelper.Instance.CurrentTEControl.Connection.HostUserSettings.CurrentAgencyInformation.Country.IsoCodeAlpha2, carriers_on_itin_by_2ltr);
 
 
+                        if (config != null)
                         OutputNicely(new List<string>() { "INVOL carrier rule best match (requested plating carrier " + plating_carrier,
                         "    and permitted carriers on itinerary: "+ carriers_on_itin_by_2ltr+ "):",
                         "Applicable POS: "+ config.PosCountryCodes ,

@@ -116,6 +116,10 @@ namespace Reissues.Common
         public string GetAddableElementFormat(string carrier, string currentPosCountryCode, PnrNoticesType type)
         {
             AirlineConfig res = GetCarrierConfig(carrier, currentPosCountryCode);
+            if (res == null)
+            {
+                return "";
+            }
             switch (type)
             {
                 case PnrNoticesType.EB:
