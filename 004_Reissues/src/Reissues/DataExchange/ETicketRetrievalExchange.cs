@@ -434,7 +434,7 @@ namespace Reissues.DataExchange
                     string roe = roeRegex.Match(fc).Value;
                     string fcXT = xtTaxRegex1.Match(fc).Value;
                     fcXT = xtTaxRegex.Match(fcXT).Value;
-                    string fcSufix = fc.Remove(fc.IndexOf("END"));
+                    string fcSufix = fc.IndexOf("END") >= 0 ? fc.Remove(fc.IndexOf("END")) : fc;
                     resp.FareCalc = fcSufix;
 
                     int lastRow = fcSufix.IndexOf("NUC");
