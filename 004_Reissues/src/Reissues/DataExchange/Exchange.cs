@@ -34,7 +34,7 @@ namespace Reissues.DataExchange
             ProcTmuMainScreen(ticket, res, reply);
             res = Reply(reply);
 
-            if (res[0].StartsWith(">*TP **TICKET FOR**"))
+            if (res.Count > 0 && res[0].StartsWith(">*TP **TICKET FOR**"))
             {
                 reply.Clear();
                 foreach (string line in res)
@@ -47,7 +47,7 @@ namespace Reissues.DataExchange
 
             if (res.Count == 0 || !res[0].StartsWith("TICKET MODIFIERS UPDATED"))
             {
-                resp.ErrorText = res[0];
+                resp.ErrorText = res.Count > 0 ? res[0] : string.Empty;
                 if (res.Count > 1 && string.IsNullOrEmpty(res[0]) && !string.IsNullOrEmpty(res[1]))
                 {
                     resp.ErrorText = res[1];
