@@ -74,7 +74,7 @@ namespace Reissues.XmlClasses.Responses.DocProFareManipulation2 {
         
         private string quoteBasisField;
         
-        private TaxDataAryTaxData[][] taxDataAryField;
+        private TaxDataAryTaxData[] taxDataAryField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string UniqueKey {
@@ -407,7 +407,7 @@ namespace Reissues.XmlClasses.Responses.DocProFareManipulation2 {
         }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("TaxData", typeof(TaxDataAryTaxData), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        public TaxDataAryTaxData[][] TaxDataAry {
+        public TaxDataAryTaxData[] TaxDataAry {
             get {
                 return this.taxDataAryField;
             }
