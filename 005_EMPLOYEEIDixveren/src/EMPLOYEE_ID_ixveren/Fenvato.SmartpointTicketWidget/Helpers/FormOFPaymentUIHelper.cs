@@ -22,6 +22,8 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
         /// </summary>
         internal static void ShowPanel()
         {
+            if (smartpanelWindow == null)
+            {
             //Create Panel View
             FormOfPaymentControl panelView = new FormOfPaymentControl();
             //Create Panel ViewModel
@@ -40,6 +42,7 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
                 newSmartPanelWindow.Owner = UIHelper.Instance.GetOwnerWindow((ISmartpointWindow) UIHelper.Instance.CurrentTEControl.SmartTerminalWindow);
             };
             smartpanelWindow = newSmartPanelWindow;
+            }
 
             smartpanelWindow.Owner = UIHelper.Instance.SmartpointWindows.SingleOrDefault(p => p.IsActive) as Window; 
             if (!smartpanelWindow.IsVisible)
@@ -68,9 +71,10 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
         {
             //On close, we do not close the window but hide it
             //For a smoother opening later.
-            smartpanelWindow.Hide();
+            ISmartDialogWindow closingWindow = (ISmartDialogWindow)sender;
+            closingWindow.Hide();
             e.Cancel = true;
-            UIHelper.Instance.SetFocusInWindowOwner(smartpanelWindow);
+            UIHelper.Instance.SetFocusInWindowOwner(closingWindow);
         }          
        
     }
