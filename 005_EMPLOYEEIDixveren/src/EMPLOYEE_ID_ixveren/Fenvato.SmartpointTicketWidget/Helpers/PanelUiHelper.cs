@@ -27,6 +27,15 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
         /// </summary>
         internal static void ShowPanel()
         {
+            if (smartpanelWindow != null && !smartpanelWindow.IsVisible)
+            {
+                //A hidden panel shows the booking it was opened on: close it for good and open a new one
+                smartpanelWindow.Closing -= NewSmartPanelWindowClosing;
+                smartpanelWindow.Close();
+                smartpanelWindow = null;
+            }
+            if (smartpanelWindow == null)
+            {
             //Create Panel View
             TicketAppContainerControl panelView = new TicketAppContainerControl();
             //Create Panel ViewModel
@@ -45,6 +54,7 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
                 newSmartPanelWindow.Owner = UIHelper.Instance.GetOwnerWindow((ISmartpointWindow)UIHelper.Instance.CurrentTEControl.SmartTerminalWindow);
             };
             smartpanelWindow = newSmartPanelWindow;
+            }
          
             smartpanelWindow.Owner = UIHelper.Instance.SmartpointWindows.SingleOrDefault(p => p.IsActive) as Window;
             if (!smartpanelWindow.IsVisible)
