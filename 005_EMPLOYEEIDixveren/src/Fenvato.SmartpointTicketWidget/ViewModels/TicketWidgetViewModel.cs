@@ -297,7 +297,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
             if (modifiers.Any(m => m.StartsWith("F")))
             {
-                TMUFormOfPayment = modifiers.First(m => m.StartsWith("F")).Replace("F", "");
+                TMUFormOfPayment = modifiers.First(m => m.StartsWith("F")).Substring(1);
 
                 if (TMUFormOfPayment.StartsWith("INV"))
                 {
@@ -309,9 +309,9 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                     MiscFreeText = TMUFormOfPayment.Substring(2, TMUFormOfPayment.Length - 2);
                     TMUFormOfPayment = "MS";
                 }
-                else if (TMUFormOfPayment.StartsWith("NONRE"))
+                else if (TMUFormOfPayment.StartsWith("NONREF"))
                 {
-                    NONREFFreeText = TMUFormOfPayment.Substring(5, TMUFormOfPayment.Length - 5);
+                    NONREFFreeText = TMUFormOfPayment.Substring(6, TMUFormOfPayment.Length - 6);
                     TMUFormOfPayment = "NONREF";
                 }
                 else if (TMUFormOfPayment.StartsWith("MR"))

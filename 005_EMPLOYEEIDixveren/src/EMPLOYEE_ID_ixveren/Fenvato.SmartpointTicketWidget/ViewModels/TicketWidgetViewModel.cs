@@ -182,7 +182,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
             if (modifiers.Any(m => m.StartsWith("F")))
             {
-                this._TMUFormOfPayment = modifiers.First(m => m.StartsWith("F")).Replace("F", "");
+                this._TMUFormOfPayment = modifiers.First(m => m.StartsWith("F")).Substring(1);
             }
         }
 
