@@ -40,6 +40,11 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
 
             backGroundWorker.RunWorkerCompleted += (sender, e) =>
             {
+                if (e.Error != null)
+                {
+                    return;
+                }
+
                 Pnr pnr = (Pnr)e.Result;
                 ucTicketStatus.Refresh(pnr);
 
@@ -61,6 +66,11 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
 
             backGroundWorker.RunWorkerCompleted += (sender, e) =>
             {
+                if (e.Error != null)
+                {
+                    return;
+                }
+
                 Pnr pnr = (Pnr)e.Result;
                 ucRevalidation.Refresh(pnr, Refresh);
                 ucTicketVoid.Refresh(pnr, Refresh);
