@@ -79,7 +79,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 {
                     commission = "ZA" + TMUCommission + "/";
                 }
-                else if (_TMUCommission != TMUCommission && _TMUCommissionPercentageShow == TMUCommissionPercentageShow)
+                else if (_TMUCommission != TMUCommission && _TMUCommissionPercentageShow == TMUCommissionPercentageShow && !TMUCommissionAmountShow)
                 {
                     commission = "Z@" + TMUCommission + "/";
                 }
@@ -1462,7 +1462,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             }
                             var ticketResponse = communicationFactory.SendTerminalCommand(
                                 string.Format("TKP{0}", FiledFareQuotes[SelectedFareQuoteIndex].Number + "/" + result +
-                                                        "F@" + TMUFormOfPayment));
+                                                        "/F@" + TMUFormOfPayment));
                             if (ticketResponse.Count > 5)
                             {
                                 string firstFop = "";
