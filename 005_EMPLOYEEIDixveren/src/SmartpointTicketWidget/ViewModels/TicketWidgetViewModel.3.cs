@@ -403,6 +403,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                         if (tmu_plating_carrier == ffq.PlatingCarrier.Code)
                         {
                             TMUFOPCode = string.Format("{0}", tmu_fop_pattern.Trim());
+                            break;
                         }
                         else
                         {
