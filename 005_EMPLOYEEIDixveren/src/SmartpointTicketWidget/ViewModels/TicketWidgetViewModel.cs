@@ -78,6 +78,11 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels {
         }
 
         private void GetTMUITBT(AirFiledFareQuote ffq, string[] modifiers) {
+            this.TMUInclusiveTour = false;
+            this.TMUBulkTour = false;
+            this.TMUBulkTourWithPC = false;
+            this.TMUInclusiveTourWithPC = false;
+            this.TMUNoneTour = false;
             if (modifiers.Any(m => m == "BT")) {
                 this.TMUBulkTour = true;
             } else if (modifiers.Any(m => m == "IT")) {
