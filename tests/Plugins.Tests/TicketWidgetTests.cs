@@ -74,6 +74,25 @@ namespace Plugins.Tests
         }
 
         [Fact]
+        public void AFareIsReadUnderItsOwnNumberAndItsModifiersKeepTheLettersOfTheirPrefix()
+        {
+            // fare 1 was cancelled: the only filed fare is number 2
+            var host = Host(FiledFareScreen);
+            UIHelper.Instance.CurrentPnrViewerControl.BookingFile.FiledFares[0].Number = 2;
+            host.RegisterEntryReply("*FF2", new[] { "FQ2 - S10DEC26      ADT", " T P1/Z5/EBNO REBOOKING/CCX/FINVREF1" });
+
+            var widget = new TicketWidgetViewModel();
+
+            Assert.Equal("*FF2", host.SentEntries.First());
+            Assert.Equal("NO REBOOKING", widget.TMUEndorsement1);
+            Assert.Equal("CX-QANTAS", widget.CarrierCode);
+            Assert.Equal(new object[] { FOPType.INV, "REF1" }, new object[] { widget.FOPType, widget.FreeText });
+            // the endorsement on screen is the one on the fare: the ticket is issued without changing it
+            Record.Exception(() => widget.RunTKPCommand());
+            Assert.Equal("TKP2/P1/F@INVREF1", host.SentEntries.Last(), StringComparer.Ordinal);
+        }
+
+        [Fact]
         public void ModifiersOnTheNextPageAndAContinuationLineAreRead()
         {
             var host = Host("FQ1 - S10DEC26      ADT");

@@ -44,7 +44,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
             if (modifiers.Any(m => m.StartsWith("EB")))
             {
-                string[] endorsements = modifiers.First(m => m.StartsWith("EB")).Replace("EB", "").Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries);
+                string[] endorsements = modifiers.First(m => m.StartsWith("EB")).Substring(2).Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries);
                 if (endorsements.Length > 0)
                     this._TMUEndorsement1 = endorsements[0];
                 if (endorsements.Length > 1)
@@ -216,7 +216,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
         {
             UserPopUpMessageViewModel userControlConfigModel = new UserPopUpMessageViewModel();
             ISmartDialogWindow smartPanelWindow = UIHelper.Instance.CreateNewSmartDialogWindow("TicketWidgetModifier");
-            int currentVersionNumber = SelectedFareQuoteIndex;
+            int currentVersionNumber = FiledFareQuotes[SelectedFareQuoteIndex].Number;
             UserPopUpMessage userControlConfiguration = new UserPopUpMessage(currentVersionNumber);
             smartPanelWindow.Content = userControlConfiguration;
             smartPanelWindow.Name = "TICKET_WIDGET_MODIFIER";

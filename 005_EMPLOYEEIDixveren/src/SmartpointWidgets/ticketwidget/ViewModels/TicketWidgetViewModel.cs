@@ -210,7 +210,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 }
                 else
                 {
-                    FiledFares.Add(String.Format("[{0}] {1} - {2}", num, vendor, allSegments.Aggregate((i, j) => i + "-" + j)));
+                    FiledFares.Add(String.Format("[{0}] {1} - {2}", num, vendor, string.Join("-", allSegments)));
                 }
             }
 
@@ -228,7 +228,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
             foreach (var f in FiledFareQuotes[SelectedFareQuoteIndex].Fares)
             {
-                PassengerCount = FiledFareQuotes[SelectedFareQuoteIndex].AdditionalPassengerInformation.Count;
+                PassengerCount = FiledFareQuotes[SelectedFareQuoteIndex].AdditionalPassengerInformation?.Count ?? 0;
                 foreach (var p in f.Passengers)
                 {
                     List<string> PassengerTicketIssuanceStatus = GetTicketNumber(p.PassengerNumber);
@@ -239,8 +239,8 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                         PassengerType = string.Format(" {0}", f.PassengerType == PassengerType.Child ? f.SpecificPassengerTypeCode : f.PassengerType.ToString()),
                         PassengerNumber = p.PassengerNumber.ToString(),
                         FareAmount = f.TotalAmountCurrency + f.TotalAmount.ToCurrencyFormat(f.TotalAmountCurrency),
-                        FareStatus = PassengerTicketIssuanceStatus[1],
-                        PNRTicketNumber= PassengerTicketIssuanceStatus[0],
+                        FareStatus = PassengerTicketIssuanceStatus.ElementAtOrDefault(1) ?? string.Empty,
+                        PNRTicketNumber= PassengerTicketIssuanceStatus.ElementAtOrDefault(0) ?? string.Empty,
                         IsSelected = true,
                         PAXNumber = "P0" + p.PassengerNumber.ToString(),
                     });
@@ -460,7 +460,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
         private string[] GetTicketModifiers()
         {
             var factory = UIHelper.Instance.CurrentTEControl.Connection.CommunicationFactory;
-            var response = factory.SendTerminalCommand(string.Format("*FF{0}", SelectedFareQuoteIndex + 1), "MD", " T ");
+            var response = factory.SendTerminalCommand(string.Format("*FF{0}", FiledFareQuotes[SelectedFareQuoteIndex].Number), "MD", " T ");
 
             string modifierLine = response.Where(r => r.StartsWith(" T ")).FirstOrDefault();
             string continuationLine = response.Where(r => r.StartsWith("  ")).LastOrDefault();
@@ -606,7 +606,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
             if (modifiers.Any(m => m.StartsWith("EB")))
             {
-                endorsement = modifiers.First(m => m.StartsWith("EB")).Replace("EB", "");
+                endorsement = modifiers.First(m => m.StartsWith("EB")).Substring(2);
             }
 
             string[] endorsements;
@@ -662,7 +662,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
             {
                 if (!modifiers[i].StartsWith("CD-") && modifiers[i].StartsWith("C"))
                 {
-                    CarrierCode = modifiers[i].Replace("C", "");
+                    CarrierCode = modifiers[i].Substring(1);
                     if (ffq.PlatingCarrier != null)
                     {
                         CarrierCode = CarrierCode.TrimEnd() + "-" + ffq.PlatingCarrier.Name.ToString();

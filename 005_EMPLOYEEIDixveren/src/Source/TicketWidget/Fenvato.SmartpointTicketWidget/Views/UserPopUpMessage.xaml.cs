@@ -13,11 +13,11 @@ namespace Fenvato.SmartpointTicketWidget.Views
     {
         public int selectedFileFare;
 
-        public UserPopUpMessage(int SelectFareQuoteIndex)
+        public UserPopUpMessage(int fareNumber)
         {
             
             InitializeComponent();
-            selectedFileFare = SelectFareQuoteIndex;
+            selectedFileFare = fareNumber;
            
         }
 
@@ -32,7 +32,7 @@ namespace Fenvato.SmartpointTicketWidget.Views
         {
             UIHelper.Instance.CurrentTEControl.SmartTerminalWindow.ShowProcessing();
             var factory = UIHelper.Instance.CurrentTEControl.Connection.CommunicationFactory;
-            string HostCommand = "*FF" + (selectedFileFare + 1);
+            string HostCommand = "*FF" + selectedFileFare;
             var response = factory.SendTerminalCommand(HostCommand);
             CoreHelper.Instance.SendHostCommand(HostCommand, UIHelper.Instance.CurrentTEControl, true);
         }
