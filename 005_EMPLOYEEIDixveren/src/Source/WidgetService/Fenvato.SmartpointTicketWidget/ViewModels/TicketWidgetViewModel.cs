@@ -1336,7 +1336,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             ReadOnlyCollection<string> data = communicationFactory.SendTerminalCommand(structure + "DAD");
                             if (data.Where(r => r.Contains("MODIFIER ALREADY EXIST")).Any())
                             {
-                                data = communicationFactory.SendTerminalCommand(structure + "D@AD" + TMUInvoiceFareAmount);
+                                data = communicationFactory.SendTerminalCommand(structure + "D@AD");
                                 if (data.Where(r => r.Contains("ERROR")).Any())
                                 {
                                     SetValidationErrorBridge(string.Format("Error when sending {0} with error {1}", structure + "IF" + TMUInvoiceFareAmount, data.Where(r => r.Contains("ERROR")).Single()));
@@ -1365,7 +1365,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             ReadOnlyCollection<string> data = communicationFactory.SendTerminalCommand(structure + "DID");
                             if (data.Where(r => r.Contains("MODIFIER ALREADY EXIST")).Any())
                             {
-                                data = communicationFactory.SendTerminalCommand(structure + "D@ID" + TMUInvoiceFareAmount);
+                                data = communicationFactory.SendTerminalCommand(structure + "D@ID");
                                 if (data.Where(r => r.Contains("ERROR")).Any())
                                 {
                                     SetValidationErrorBridge(string.Format("Error when sending {0} with error {1}", structure + "IF" + TMUInvoiceFareAmount, data.Where(r => r.Contains("ERROR")).Single()));
@@ -1394,7 +1394,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             ReadOnlyCollection<string> data = communicationFactory.SendTerminalCommand(structure + "DIDAD");
                             if (data.Where(r => r.Contains("MODIFIER ALREADY EXIST")).Any())
                             {
-                                data = communicationFactory.SendTerminalCommand(structure + "D@IDAD" + TMUInvoiceFareAmount);
+                                data = communicationFactory.SendTerminalCommand(structure + "D@IDAD");
                                 if (data.Where(r => r.Contains("ERROR")).Any())
                                 {
                                     SetValidationErrorBridge(string.Format("Error when sending {0} with error {1}", structure + "IF" + TMUInvoiceFareAmount, data.Where(r => r.Contains("ERROR")).Single()));
@@ -1423,7 +1423,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             ReadOnlyCollection<string> data = communicationFactory.SendTerminalCommand(structure + "DTDAD");
                             if (data.Where(r => r.Contains("MODIFIER ALREADY EXIST")).Any())
                             {
-                                data = communicationFactory.SendTerminalCommand(structure + "D@TDAD" + TMUInvoiceFareAmount);
+                                data = communicationFactory.SendTerminalCommand(structure + "D@TDAD");
                                 if (data.Where(r => r.Contains("ERROR")).Any())
                                 {
                                     SetValidationErrorBridge(string.Format("Error when sending {0} with error {1}", structure + "IF" + TMUInvoiceFareAmount, data.Where(r => r.Contains("ERROR")).Single()));
@@ -1452,7 +1452,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             ReadOnlyCollection<string> data = communicationFactory.SendTerminalCommand(structure + "DTDID");
                             if (data.Where(r => r.Contains("MODIFIER ALREADY EXIST")).Any())
                             {
-                                data = communicationFactory.SendTerminalCommand(structure + "D@TDID" + TMUInvoiceFareAmount);
+                                data = communicationFactory.SendTerminalCommand(structure + "D@TDID");
                                 if (data.Where(r => r.Contains("ERROR")).Any())
                                 {
                                     SetValidationErrorBridge(string.Format("Error when sending {0} with error {1}", structure + "IF" + TMUInvoiceFareAmount, data.Where(r => r.Contains("ERROR")).Single()));
@@ -1481,7 +1481,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                             ReadOnlyCollection<string> data = communicationFactory.SendTerminalCommand(structure + "DTD");
                             if (data.Where(r => r.Contains("MODIFIER ALREADY EXIST")).Any())
                             {
-                                data = communicationFactory.SendTerminalCommand(structure + "D@TD" + TMUInvoiceFareAmount);
+                                data = communicationFactory.SendTerminalCommand(structure + "D@TD");
                                 if (data.Where(r => r.Contains("ERROR")).Any())
                                 {
                                     SetValidationErrorBridge(string.Format("Error when sending {0} with error {1}", structure + "IF" + TMUInvoiceFareAmount, data.Where(r => r.Contains("ERROR")).Single()));
