@@ -149,7 +149,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                         {
                             if (ticketModifiers.Any(m => m.Contains(" T " + lstPassengerFare[i] + "F")))
                             {
-                                TMUFormOfPayment = ticketModifiers.First(m => m.Contains(" T " + lstPassengerFare[i])).Replace(" T " + lstPassengerFare[i] + "F", "");
+                                TMUFormOfPayment = ticketModifiers.First(m => m.Contains(" T " + lstPassengerFare[i] + "F")).Replace(" T " + lstPassengerFare[i] + "F", "");
 
                                 if (TMUFormOfPayment.StartsWith("INV"))
                                 {
@@ -390,7 +390,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                         {
                             if (modifiers.Any(m => m.Contains(" T " + lstPassengerFare[i] + "F")))
                             {
-                                TMUFormOfPayment = modifiers.First(m => m.Contains(" T " + lstPassengerFare[i])).Replace(" T " + lstPassengerFare[i] + "F", "");
+                                TMUFormOfPayment = modifiers.First(m => m.Contains(" T " + lstPassengerFare[i] + "F")).Replace(" T " + lstPassengerFare[i] + "F", "");
 
                                 if (TMUFormOfPayment.StartsWith("INV"))
                                 {

@@ -73,7 +73,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                         {
                             if (modifiers.Any(m => m.Contains(" T " + foundPax[i] + "F")))
                             {
-                                _TMUFormOfPayment = modifiers.First(m => m.Contains(" T " + foundPax[i])).Replace(" T " + foundPax[i] + "F", "");
+                                _TMUFormOfPayment = modifiers.First(m => m.Contains(" T " + foundPax[i] + "F")).Replace(" T " + foundPax[i] + "F", "");
                                 if (_TMUFormOfPayment.StartsWith("INV"))
                                 {
                                     _FreeText = _TMUFormOfPayment.Substring(3, _TMUFormOfPayment.Length - 3);
@@ -159,7 +159,7 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
 
             if (modifiers.Any(m => m.StartsWith("F")))
             {
-                _TMUFormOfPayment = modifiers.First(m => m.StartsWith("F")).Replace("F", "");
+                _TMUFormOfPayment = modifiers.First(m => m.StartsWith("F")).Substring(1);
                 if (_TMUFormOfPayment.StartsWith("INV"))
                 {
                     _FreeText = _TMUFormOfPayment.Substring(3, _TMUFormOfPayment.Length - 3);
@@ -173,9 +173,9 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                     _MiscFreeText = _TMUFormOfPayment.Substring(2, _TMUFormOfPayment.Length - 2);
                     _TMUFormOfPayment = "MS";
                 }
-                else if (_TMUFormOfPayment.StartsWith("NONRE"))
+                else if (_TMUFormOfPayment.StartsWith("NONREF"))
                 {
-                    _NONREFFreeText = _TMUFormOfPayment.Substring(5, _TMUFormOfPayment.Length - 5);
+                    _NONREFFreeText = _TMUFormOfPayment.Substring(6, _TMUFormOfPayment.Length - 6);
                     _TMUFormOfPayment = "NONREF";
                 }
                 else if (_TMUFormOfPayment.StartsWith("MR"))
@@ -255,12 +255,12 @@ namespace Fenvato.SmartpointTicketWidget.ViewModels
                 IssueTicketModifierCommand = string.Empty;
                 return result = true;
             }
-            else if (modifiers.Any(m => m.StartsWith("DID")) && (IssueTicketModifierDID || IssueTicketModifierNone))
+            else if (modifiers.Any(m => m.StartsWith("DID") && !m.StartsWith("DIDAD")) && (IssueTicketModifierDID || IssueTicketModifierNone))
             {
                 IssueTicketModifierCommand = string.Empty;
                 return result = true;
             }
-            else if (modifiers.Any(m => m.StartsWith("DTD")) && (IssueTicketModifierDTD || IssueTicketModifierNone))
+            else if (modifiers.Any(m => m.StartsWith("DTD") && !m.StartsWith("DTDAD") && !m.StartsWith("DTDID")) && (IssueTicketModifierDTD || IssueTicketModifierNone))
             {
                 IssueTicketModifierCommand = string.Empty;
                 return result = true;
