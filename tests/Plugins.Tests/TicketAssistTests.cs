@@ -37,8 +37,16 @@ namespace Plugins.Tests
         private const string Coupon = "<AirSegInfo><CouponNum>{0}</CouponNum><CouponStatus>{1}</CouponStatus><Dt>{2}</Dt><Status>OK</Status><BIC>Y</BIC><AirV>BA</AirV>" +
             "<FltNum>{3}</FltNum><StartAirp>{4}</StartAirp><EndAirp>{5}</EndAirp><StartTm>930</StartTm><FIC>YOW</FIC></AirSegInfo>";
 
+        private const string FirstPassengersTicket = "<TicketInfoDisplay_10><ValidTicketInfo>" +
+            "<ETicketNum><AirV>125</AirV><FirstTkNum>1234567890</FirstTkNum><LastTkNum /><VndIssueDt>20260105</VndIssueDt></ETicketNum>" +
+            "{0}<FareConstruction><FareConstructText>LON BA NYC 50.00 BA LON 50.00 NUC100.00END</FareConstructText></FareConstruction>" +
+            "<GenQuoteDetails><BaseFareAmt>10000</BaseFareAmt><BaseFareCurrency>GBP</BaseFareCurrency><BaseDecPos>2</BaseDecPos>" +
+            "<TotAmt>15550</TotAmt><TotCurrency>GBP</TotCurrency><TotDecPos>2</TotDecPos><TaxDataAry>" +
+            "<TaxData><Country>GB</Country><Amt>0050.50</Amt></TaxData><TaxData><Country>UB</Country><Amt>5.00</Amt></TaxData></TaxDataAry></GenQuoteDetails>" +
+            "{1}</ValidTicketInfo></TicketInfoDisplay_10>";
+
         /// <summary>The PNR (two passengers, a flown segment, two open ones) and each passenger's tickets, as the reservation system answers them.</summary>
-        private static Pnr LoadPnr(GalileoDesktopFactory host)
+        private static Pnr LoadPnr(GalileoDesktopFactory host, string firstPassengersTicket = null)
         {
             const string seg = "<AirSeg><SegNum>{0}</SegNum><Status>HK</Status><Dt>{1}</Dt><DayChg>{2}</DayChg><AirV>BA</AirV><FltNum>{3}</FltNum><BIC>Y</BIC>" +
                 "<StartAirp>{4}</StartAirp><EndAirp>{5}</EndAirp><StartTm>1120</StartTm><EndTm>700</EndTm>{6}</AirSeg>";
@@ -52,14 +60,9 @@ namespace Plugins.Tests
                 string.Format(seg, 1, "20251201", 0, "115", "LHR", "JFK", "<FltFlownInd>Y</FltFlownInd>") +
                 string.Format(seg, 2, "20260110", 0, "117", "LHR", "JFK", "") +
                 "</PNRBFRetrieve></PNRBFManagement_37>");
-            host.RegisterXmlReply("TicketInfoDisplay_10", "<TicketInfoDisplay_10><ValidTicketInfo>" +
-                "<ETicketNum><AirV>125</AirV><FirstTkNum>1234567890</FirstTkNum><LastTkNum /><VndIssueDt>20260105</VndIssueDt></ETicketNum>" +
-                string.Format(Coupon, 1, "O", "20260110", "117", "LHR", "JFK") + string.Format(Coupon, 2, "O", "20260119", "175", "JFK", "LHR") +
-                "<FareConstruction><FareConstructText>LON BA NYC 50.00 BA LON 50.00 NUC100.00END</FareConstructText></FareConstruction>" +
-                "<GenQuoteDetails><BaseFareAmt>10000</BaseFareAmt><BaseFareCurrency>GBP</BaseFareCurrency><BaseDecPos>2</BaseDecPos>" +
-                "<TotAmt>15550</TotAmt><TotCurrency>GBP</TotCurrency><TotDecPos>2</TotDecPos><TaxDataAry>" +
-                "<TaxData><Country>GB</Country><Amt>0050.50</Amt></TaxData><TaxData><Country>UB</Country><Amt>5.00</Amt></TaxData></TaxDataAry></GenQuoteDetails>" +
-                "<OtherFOP><FOPID>1</FOPID><Type>CASH</Type></OtherFOP></ValidTicketInfo></TicketInfoDisplay_10>");
+            host.RegisterXmlReply("TicketInfoDisplay_10", firstPassengersTicket ?? string.Format(FirstPassengersTicket,
+                string.Format(Coupon, 1, "O", "20260110", "117", "LHR", "JFK") + string.Format(Coupon, 2, "O", "20260119", "175", "JFK", "LHR"),
+                "<OtherFOP><FOPID>1</FOPID><Type>CASH</Type></OtherFOP>"));
             host.RegisterXmlReply("TicketInfoDisplay_10", "<TicketInfoDisplay_10><ValidTicketInfo>" +
                 "<ETicketNum><AirV>125</AirV><FirstTkNum>1234567899</FirstTkNum><LastTkNum /><VndIssueDt>20260105</VndIssueDt></ETicketNum>" +
                 string.Format(Coupon, 1, "V", "20260110", "117", "LHR", "JFK") + "<CreditCardFOP />" +
@@ -128,6 +131,21 @@ namespace Plugins.Tests
             Assert.Equal(new[] { "1234567891 ", "1234567899 CC" }, tickets.Select(t => t.TicketNumber + " " + t.FOP.FOPString));
             Assert.Equal(new[] { "1234567891", "1234567892" }, tickets[0].TicketSegments.Select(c => c.TicketNumber));
             Assert.True(tickets[0].HasConjuctionTicket);
+        }
+
+        [Fact]
+        public void ATicketPaidInTwoFormsKeepsTheEndorsementsAndCouponsThatFollowThem()
+        {
+            var host = ResetHost();
+
+            var pnr = LoadPnr(host, string.Format(FirstPassengersTicket,
+                "<OtherFOP><FOPID>1</FOPID><Type>CASH</Type></OtherFOP><CreditCardFOP />", "<EndorsementBox><Endors1>NONREF</Endors1><Endors2 /><Endors3 /></EndorsementBox>" +
+                string.Format(Coupon, 1, "O", "20260110", "117", "LHR", "JFK")));
+
+            var ticket = pnr.Passengers[0].Tickets.Single();
+            Assert.Equal("MR", ticket.FOP.FOPType);
+            Assert.Equal(new[] { "NONREF" }, ticket.Endorsements);
+            Assert.Equal(new[] { "1251234567890C1" }, ticket.TicketSegments.Select(c => c.TicketNumberWithCouponAndWithAirline));
         }
 
         [Fact]

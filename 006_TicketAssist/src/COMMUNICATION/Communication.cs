@@ -190,7 +190,7 @@ namespace Fenvato.Renbetro.TicketAssist
                             ticketCurrent.FOP = fop;
                             fopCount++;
                         }
-                        else if (fopCount > 1)
+                        if (fopCount > 1 && (node.Name == "OtherFOP" || node.Name == "CreditCardFOP" || node.Name == "CheckFOP"))
                         {
                             FOP fop = new FOP();
                             fop.FOPID = "";
@@ -441,7 +441,7 @@ namespace Fenvato.Renbetro.TicketAssist
                             ticketCurrent.FOP = fop;
                             fopCount++;
                         }
-                        else if (fopCount > 1)
+                        if (fopCount > 1 && (node.Name == "OtherFOP" || node.Name == "CreditCardFOP" || node.Name == "CheckFOP"))
                         {
                             FOP fop = new FOP();
                             fop.FOPID = "";
