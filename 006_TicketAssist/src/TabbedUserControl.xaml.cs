@@ -64,6 +64,12 @@ namespace Fenvato.Renbetro.TicketAssist
                 RunWorkerCompletedEventArgs e
                 )
                 {
+                    if (e.Error != null)
+                    {
+                        textMessage.Text = e.Error.Message;
+                        return;
+                    }
+
                     textMessage.Visibility = Visibility.Hidden;
 
                     Pnr pnr = (Pnr)e.Result;
@@ -99,6 +105,13 @@ namespace Fenvato.Renbetro.TicketAssist
                 RunWorkerCompletedEventArgs e
                 )
                 {
+                    if (e.Error != null)
+                    {
+                        textMessage.Visibility = Visibility.Visible;
+                        textMessage.Text = e.Error.Message;
+                        return;
+                    }
+
                     Pnr pnr = (Pnr)e.Result;
 
                     if (TKTLog.LogEnabled)
