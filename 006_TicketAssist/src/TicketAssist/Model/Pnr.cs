@@ -255,7 +255,7 @@ namespace Fenvato.Renbetro.TicketAssist.Model
                                 }
 
                                 if (emd.LinkedSegment == null)
-                                    return;
+                                    continue;
 
                                 foreach(Ticket ticket in currentPassenger.Tickets)
                                 {
@@ -277,10 +277,10 @@ namespace Fenvato.Renbetro.TicketAssist.Model
 
                                 emd.SSR = findSSRForEMD(emd, currentPassenger);
 
-                                if (!string.IsNullOrEmpty(emd.SSR.Status) && string.Compare(emd.SSR.Status, "KD", true) != 0 && string.Compare(emd.SSR.Status, "HD", true) != 0)
+                                if (!string.IsNullOrEmpty(emd.SSR?.Status) && string.Compare(emd.SSR.Status, "KD", true) != 0 && string.Compare(emd.SSR.Status, "HD", true) != 0)
                                     emd.IsValid = false;
 
-                                if (!string.IsNullOrEmpty(emd.SSR.EMDDocumentNumber))
+                                if (!string.IsNullOrEmpty(emd.SSR?.EMDDocumentNumber))
                                     emd.IsValid = false;
 
                                 emd.EMDL = FindEMDLForDASFromEMDLLines(emd, currentPassenger);
@@ -318,8 +318,8 @@ namespace Fenvato.Renbetro.TicketAssist.Model
                         lemd.Status == emd.Status &&
                         lemd.LinkedSegment.SegmentNumber == emd.LinkedSegment.SegmentNumber &&
                         GetTicketNumberWithCouponAndWithAirline(lemd.LinkedTicketSegment) == GetTicketNumberWithCouponAndWithAirline(emd.LinkedTicketSegment) &&
-                        (lemd.SSR.Status == "KD" || lemd.SSR.Status == "HD") &&
-                        (lemd.LineNumber != emd.LineNumber && lemd.SSR.SSRType == emd.SSR.SSRType) &&
+                        (lemd.SSR?.Status == "KD" || lemd.SSR?.Status == "HD") &&
+                        (lemd.LineNumber != emd.LineNumber && lemd.SSR.SSRType == emd.SSR?.SSRType) &&
                         lemd.LinkedTicketSegment != null
                         ).ToList();
 
@@ -434,6 +434,8 @@ namespace Fenvato.Renbetro.TicketAssist.Model
 
         private EMDL FindEMDLForDASFromEMDLLines(EMD emd, Passenger passenger)
         {
+            if (emd.SSR == null)
+                return null;
             EMDL emdl = _emdls
             .Where(em => em.DocumentNumber == emd.SSR.EMDDocumentNumberWithoutCoupon &&
             em.PassengerName == passenger.DisplayName
