@@ -161,12 +161,12 @@ namespace Reissues.Common
             {
                 TelemetryBlackBoxInvol.Instance.SmartpointLanguage = sp_lang;
 
-                string carrier_part = e.TerminalEntry.Replace("HELP INVOL", "");
+                string carrier_part = Regex.Replace(e.TerminalEntry.ToUpper(), "^HELP INVOL", "").Replace(" ", "");
                 if (carrier_part.Length >= 2)
                 {
                     carrier_part = carrier_part.Replace(" ", "");
                     carrier_part = carrier_part.EndsWith(",") ? carrier_part.Remove(carrier_part.Length - 1) : carrier_part;
-                    if ((Regex.Match(carrier_part, "([0-9A-Z]{2}[,]?)*", RegexOptions.IgnoreCase)).Success)
+                    if ((Regex.Match(carrier_part, "^([0-9A-Z]{2}[,/]?)+$", RegexOptions.IgnoreCase)).Success)
                     {
 
                         string plating_carrier = carrier_part.Substring(0, 2);
@@ -174,6 +174,7 @@ namespace Reissues.Common
                         AirlineConfig config = GetInstance().Airlines.GetCarrierConfig(plating_carrier, UIHelper.Instance.CurrentTEControl.Connection.HostUserSettings.CurrentAgencyInformation.Country.IsoCodeAlpha2, carriers_on_itin_by_2ltr);
 
 
+                        if (config != null)
                         OutputNicely(new List<string>() { "INVOL carrier rule best match (requested plating carrier " + plating_carrier,
                         "    and permitted carriers on itinerary: "+ carriers_on_itin_by_2ltr+ "):",
                         "Applicable POS: "+ config.PosCountryCodes ,
@@ -409,7 +410,7 @@ namespace Reissues.Common
             MainWindow = UIHelper.Instance.CreateNewSmartpointWindow("Invol changer");
             MainWindow.Title = this.Translation.GetText("w1Caption");
             MainWindow.Title += verString;
-            MainWindow.Content = MainPanel = MainPanel ?? new StackPanel();
+            MainWindow.Content = MainPanel = new StackPanel();
             MainWindow.SizeToContent = SizeToContent.Height;
             MainWindow.Width = 830;
             MainWindow.ResizeMode = ResizeMode.NoResize;
@@ -554,8 +555,9 @@ namespace Reissues.Common
         public byte GetDecimalPositionsForCurrencyFromHost(string curr)
         {
             byte zecPlaces = 255;
-            string resp_str = SendTerminalCommand("FBT*" + curr.ToUpper(), false)[3];
-            byte.TryParse(resp_str.Substring(59, 1), out zecPlaces);
+            var resp = SendTerminalCommand("FBT*" + curr.ToUpper(), false);
+            string resp_str = resp.Count > 3 ? resp[3] : "";
+            byte.TryParse(resp_str.Length > 59 ? resp_str.Substring(59, 1) : "", out zecPlaces);
             return zecPlaces;
         }
 

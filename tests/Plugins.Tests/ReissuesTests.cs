@@ -76,8 +76,9 @@ namespace Plugins.Tests
             UIHelper.Instance.CurrentTEControl.Clear();
             Enter("HELP INVOL LH/SK/UA");
             Enter("HELP INVOL LH/UA/SK");
+            Enter("help invol lh/ua/sk");
             var text = UIHelper.Instance.CurrentTEControl.Text;
-            Assert.Equal(2, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "Airline: LH, LUFTHANSA WITH STAR ALLIANCE PARTNERS"));
+            Assert.Equal(3, UIHelper.Instance.CurrentTEControl.Lines.Count(l => l == "Airline: LH, LUFTHANSA WITH STAR ALLIANCE PARTNERS"));
             Assert.Contains("Revalidation: N", text);
             Assert.Empty(host.SentEntries);
         }
@@ -89,6 +90,12 @@ namespace Plugins.Tests
             Assert.Equal("LUFTHANSA", handler.Airlines.GetCarrierConfig("lh", "DE", "LH,AF").Name);
             Assert.Equal("LUFTHANSA", handler.Airlines.GetCarrierConfig("LH", "DE").Name);
             Assert.Equal("YY", handler.Airlines.GetCarrierConfig("BA", "GB", "BA").Code);
+
+            // the ticket's carriers: its coupons' and then its new segments'
+            var ticket = new Ticket { Coupons = { new Coupon { Airline = "LH" }, new Coupon { Airline = "SK" } },
+                NewSegmentsForFareMask = new System.Collections.Generic.List<PnrDataResp.AirSegment> { new PnrDataResp.AirSegment { Airline = "UA" } } };
+            Assert.Equal("LH,SK,UA", ticket.OriginalAndNewItinAllCarriersStringCommaSeparated);
+            Assert.Equal("LH/SK/UA/LX/OS", handler.Airlines.GetCarrierConfig("LH", "DE", ticket.OriginalAndNewItinAllCarriersStringCommaSeparated).CarriersPermittedOnItin);
         }
 
         [Fact]

@@ -335,13 +335,13 @@ namespace Reissues.DataExchange
         void WriteValue(XmlWriter xw, string name, string value)
         {
             xw.WriteStartElement(name);
-            xw.WriteRaw(value);
+            xw.WriteString(value);
             xw.WriteEndElement();
         }
 
         public string AmountToStringNormalized(decimal amt, byte decPositions)
         {
-            string amtStr = amt.ToString(new CultureInfo("en-US")).Replace(",", "").Replace(" ", "");
+            string amtStr = amt.ToString("F" + decPositions, new CultureInfo("en-US")).Replace(",", "").Replace(" ", "");
             int existingDecPositions = 0;
             if (amtStr.IndexOf('.') >= 0)
             {

@@ -267,7 +267,7 @@ namespace ManualMask.DataExchange
 
                     // Extract ZP-taxes
                     Regex zpTaxesPattern = new Regex(@"ZP[\s]*([a-zA-Z]*)[\s]*([0-9]*\,*\.*[0-9]*)");
-                    Regex zpTaxPattern = new Regex(@"[a-zA-Z]{3}[0-9]*\,*\.*[0-9]*");
+                    Regex zpTaxPattern = new Regex(@"([a-zA-Z]{3})([0-9]*\,*\.*[0-9]*)");
                     string zpTaxesPart = zpTaxesPattern.Match(fareConstructionText).Value;
                     if(!string.IsNullOrEmpty(zpTaxesPart) && zpTaxesPart.Length>2)
                         zpTaxesPart = zpTaxesPart.Substring(2);
@@ -313,7 +313,7 @@ namespace ManualMask.DataExchange
                     string roePart = roePattern.Match(fareConstructionText).Value;
                     string conv_Ind_And_Taxes_Part = tail.Match(fareConstructionText).Value;
                     conv_Ind_And_Taxes_Part = taxesPattern.Match(conv_Ind_And_Taxes_Part).Value;
-                    string fareCalcTxt = fareConstructionText.Remove(fareConstructionText.IndexOf("END"));
+                    string fareCalcTxt = fareConstructionText.IndexOf("END") >= 0 ? fareConstructionText.Remove(fareConstructionText.IndexOf("END")) : fareConstructionText;
                     resp.FareCalc = fareCalcTxt;
                     resp.FareConstruction = fareConstructionText;
                     string roeString = roeValPattern.Match(roePart).Value;
