@@ -88,11 +88,11 @@ namespace ManualMask.Common
 
         public byte GetDecimalPositionsForCurrencyFromHost(string curr)
         {
-            byte zecPlaces = 255;
+            byte decPlaces = 255;
             var resp = SendTerminalCommand("FBT*" + curr.ToUpper(), false);
             string resp_str = resp.Count > 3 ? resp[3] : "";
-            byte.TryParse(resp_str.Length > 59 ? resp_str.Substring(59, 1) : "", out zecPlaces);
-            return zecPlaces;
+            byte.TryParse(resp_str.Length > 59 ? resp_str.Substring(59, 1) : "", out decPlaces);
+            return decPlaces;
         }
 
         public static ReadOnlyCollection<string> SendTerminalCommand(string cmd, bool GetAllMoreLines = false)

@@ -475,8 +475,8 @@ namespace ManualMask.DataExchange
                                             foreach (var passenger in psgrDesc.ApplesToAry.AppliesTo)
                                             {
                                                 int absNmbr;
-                                                int sunnyNmbr;
-                                                if (Int32.TryParse(passenger.AbsNameNum, out absNmbr) && Int32.TryParse(passenger.LNameNum, out sunnyNmbr))
+                                                int lNameNmbr;
+                                                if (Int32.TryParse(passenger.AbsNameNum, out absNmbr) && Int32.TryParse(passenger.LNameNum, out lNameNmbr))
                                                 {
                                                     if (absNmbr > 0)
                                                     {
@@ -487,11 +487,11 @@ namespace ManualMask.DataExchange
                                                             psgr.Type = psgrAgeType;
                                                         }
                                                     }
-                                                    else if (sunnyNmbr > 0)
+                                                    else if (lNameNmbr > 0)
                                                     {
                                                         foreach (var psgr in passengers)
                                                         {
-                                                            if (sunnyNmbr == psgr.LastNameNumber)
+                                                            if (lNameNmbr == psgr.LastNameNumber)
                                                             {
                                                                 psgr.Fare = ticket;
                                                                 psgr.Type = psgrAgeType;

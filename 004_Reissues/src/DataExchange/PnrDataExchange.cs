@@ -18,16 +18,16 @@ namespace Reissues.DataExchange
 
         private string TimePrep(string val)
         {
-            string daa2 = val;
-            while (daa2.Length < 4) daa2 = "0" + daa2;
-            return daa2;
+            string time = val;
+            while (time.Length < 4) time = "0" + time;
+            return time;
         }
 
         private string DatePrep(string val)
         {
-            string daa = val;
-            while (daa.Length < 8) daa = "0" + daa;
-            return daa;
+            string date = val;
+            while (date.Length < 8) date = "0" + date;
+            return date;
         }
 
         public bool Exchange(PnrDataReq req, PnrDataResp resp)
@@ -82,13 +82,13 @@ namespace Reissues.DataExchange
                 {
                     PnrDataResp.AirSegment seg = new PnrDataResp.AirSegment();
                     seg.Status = ticket.Status;
-                    string daa = DatePrep(ticket.Dt);
-                    string daa2 = TimePrep(ticket.StartTm);
-                    int year = int.Parse(daa.Substring(0, 4));
-                    int mon = int.Parse(daa.Substring(4, 2));
-                    int day = int.Parse(daa.Substring(6, 2));
-                    int hour = int.Parse(daa2.Substring(0, 2));
-                    int min = int.Parse(daa2.Substring(2, 2));
+                    string date = DatePrep(ticket.Dt);
+                    string time = TimePrep(ticket.StartTm);
+                    int year = int.Parse(date.Substring(0, 4));
+                    int mon = int.Parse(date.Substring(4, 2));
+                    int day = int.Parse(date.Substring(6, 2));
+                    int hour = int.Parse(time.Substring(0, 2));
+                    int min = int.Parse(time.Substring(2, 2));
                     seg.DateFrom = new DateTime(year, mon, day, hour, min, 0);
                     seg.FlightNumber = ticket.FltNum;
                     seg.Airline = ticket.AirV;
