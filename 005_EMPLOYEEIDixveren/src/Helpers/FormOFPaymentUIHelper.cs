@@ -71,10 +71,9 @@ namespace Fenvato.SmartpointTicketWidget.Helpers
         {
             //On close, we do not close the window but hide it
             //For a smoother opening later.
-            ISmartDialogWindow closingWindow = (ISmartDialogWindow)sender;
-            closingWindow.Hide();
+            smartpanelWindow.Hide();
             e.Cancel = true;
-            UIHelper.Instance.SetFocusInWindowOwner(closingWindow);
+            UIHelper.Instance.SetFocusInWindowOwner(smartpanelWindow);
         }          
        
     }
