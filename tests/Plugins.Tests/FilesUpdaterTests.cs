@@ -40,6 +40,31 @@ namespace Plugins.Tests
         }
 
         [Fact]
+        public void KeepsTheOldVersionWhenADownloadFails()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            using (var server = new LoopbackHttpServer())
+            {
+                server.Bodies["/version.txt"] = "7";
+                server.Bodies["/Airlines.xml"] = "<new/>";
+                // the same updater, after a run that did update its file
+                var updater = new FilesUpdater();
+                Assert.Equal("7", updater.DownloadDataUpdates(
+                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml") },
+                    "6", server.BaseUrl + "version.txt"));
+                // Cities.xml is not on the server
+                var version = updater.DownloadDataUpdates(
+                    new List<FileToBeUpdated> { new FileToBeUpdated("Airlines.xml", folder, server.BaseUrl + "Airlines.xml"),
+                        new FileToBeUpdated("Cities.xml", folder, server.BaseUrl + "Cities.xml") },
+                    "6", server.BaseUrl + "version.txt");
+
+                Assert.Equal("6", version);
+                Assert.False(File.Exists(Path.Combine(folder, "Cities.xml")));
+            }
+        }
+
+        [Fact]
         public void LeavesTheFileAloneWhenTheServerVersionIsNotNewer()
         {
             var folder = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Threading;
 using System.ComponentModel;
 using System.Windows.Controls;
 using System.Windows;
@@ -133,6 +134,7 @@ namespace Fenvato.NorteDex
                 if (!SkipDataFileUpdate(fileUpd.LocalFileFullPathAndName))
                     FilesToUpdateFiltered.Add(new FileToBeUpdated(fileUpd.LocalFileName, fileUpd.LocalPathToFile, fileUpd.RemoteServerFileUrl));
             }
+            NumberOfFilesDloaded = 0;
             NumberOfFilesToDload = FilesToUpdateFiltered.Count;
             if (NumberOfFilesToDload == 0)
                 return currentVersionTxt;
@@ -147,15 +149,18 @@ namespace Fenvato.NorteDex
                 progressBar.Maximum = NumberOfFilesToDload;
             }
 
+            CountdownEvent filesDone = new CountdownEvent(NumberOfFilesToDload);
             foreach (FileToBeUpdated fileUpd in FilesToUpdateFiltered)
             {
                 prepareFileUpdatePath(fileUpd);
                 WebClient wcFileUpdate = new WebClient();
                 wcFileUpdate.DownloadProgressChanged += wcFileUpdate_DownloadProgressChanged;
-                wcFileUpdate.DownloadFileCompleted += (sender, e) => wcFileUpdate_DownloadFileCompleted(sender, e, fileUpd);
+                wcFileUpdate.DownloadFileCompleted += (sender, e) => { wcFileUpdate_DownloadFileCompleted(sender, e, fileUpd); filesDone.Signal(); };
                 wcFileUpdate.DownloadFileAsync(new Uri(fileUpd.RemoteServerFileUrl), fileUpd.TempUpdateFolderPathAndName);
             }
-            return fetchedServerVersionInt.ToString();
+            filesDone.Wait();
+            // the server's version only once every file is in place; else the next run tries again
+            return NumberOfFilesDloaded == NumberOfFilesToDload ? fetchedServerVersionInt.ToString() : currentVersionTxt;
         }
 
         private void wcFileUpdate_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e, FileToBeUpdated fileUp)
