@@ -171,7 +171,7 @@ namespace Fenvato.NorteDex
                 {
                     if (CopyDataFile(fileUp))
                     {
-                        NumberOfFilesDloaded++;
+                        Interlocked.Increment(ref NumberOfFilesDloaded);
                     }
                 }
             }
